@@ -1,0 +1,1084 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using GalmeTo.Class.Tools;
+using GalmeTo.Class.Objects;
+using System.Text.Json;
+using System.Data.SqlClient;
+using Valtatro.Class.Method;
+using DevExpress.XtraBars.Alerter;
+using Valtatro.Class.Tools;
+using Valtatro.Class.Objects;
+using System.Text.RegularExpressions;
+using nsoftware.IPWorks;
+using static nsoftware.IPWorks.Ftp;
+using Ebay.EbayFinding;
+using ebay.request.stubs;
+using ClosedXML.Excel;
+using GalmeTo.Forms.zCMS;
+using DevExpress.XtraRichEdit.API.Native;
+using ListBox = System.Windows.Forms.ListBox;
+using System.Net.NetworkInformation;
+using static DevExpress.XtraEditors.Mask.MaskSettings;
+
+namespace GalmeTo.Forms.login {
+    public partial class LoginXtraForm : XtraForm {
+        /// <summary>
+        /// Decides whether one listing matches at least one saved filter. Exactly one of the three
+        /// listing arguments is expected to be set. They are tried in the order item, ebayitem,
+        /// autoscoutitem, and when the first two are null the third is read without a null check.
+        /// Returns false when no filter list applies or every filter rejects the listing.
+        /// </summary>
+        private bool checkinfilter(Rootobject item, RootobjectEbay ebayitem, AutoscountRootobject autoscoutitem) {
+            bool status = false;
+            List<FilterResult> lbfilter = new List<FilterResult>();
+
+            if (item != null) {
+                #region //Szures
+                // Filter lists are keyed by lower-cased make, so the listing's make is lowered
+                // before lookup. "all makes" is the list used for a listing whose make has no list
+                // of its own.
+                if (AssistantClass.DicFilterSubList.ContainsKey(item.ad.make.ToLower()) || AssistantClass.DicFilterSubList.ContainsKey("all makes")) {
+                    bool b = AssistantClass.DicFilterSubList.ContainsKey(item.ad.make.ToLower());
+                    if (b == true) {
+                        lbfilter = AssistantClass.DicFilterSubList[item.ad.make.ToLower()];
+                        // A make that has a key but an empty list is treated like a make with no
+                        // list, and the "all makes" list is used instead.
+                        if (lbfilter.Count == 0) {
+                            lbfilter = AssistantClass.DicFilterSubList["all makes"];
+                        }
+                    } else {
+                        if (AssistantClass.DicFilterSubList.ContainsKey("all makes")) {
+                            lbfilter = AssistantClass.DicFilterSubList["all makes"];
+                        }
+                    }
+
+                    if (lbfilter.Count > 0) {
+                        // Filters are alternatives. Status turns true as soon as one filter passes
+                        // every check and is never set back to false, so the result is an OR over
+                        // the list. The loop carries on through the remaining filters after a
+                        // match.
+                        foreach (var lbitem in lbfilter) {
+
+                            // Checks run in a fixed chain, and each one runs only when all before
+                            // it passed. For a filter already rejected by an earlier attribute,
+                            // the later checks are never reached, including the numeric parses in
+                            // price, registration, mileage, power, seats and engine size. Those
+                            // range checks and the model check pass a listing that lacks the
+                            // attribute, so missing data there never rejects it.
+                            bool bmodel = checkmodelConvenient(lbitem, item, null, null);
+                            if (bmodel == true) {
+                                bool bcategory = checkcategoryConvenient(lbitem, item, null, null);
+                                if (bcategory == true) {
+                                    bool btransmissiontype = checktransmissiontypeConvenient(lbitem, item, null, null);
+                                    if (btransmissiontype == true) {
+                                        bool bfuel = checkfuelConvenient(lbitem, item, null, null);
+                                        if (bfuel == true) {
+                                            bool bstatus = checkstatusConvenient(lbitem, item, null, null);
+                                            if (bstatus == true) {
+                                                bool bcolor = checkcolorConvenient(lbitem, item, null, null);
+                                                if (bcolor == true) {
+                                                    bool baircond = checkaircondConvenient(lbitem, item, null, null);
+                                                    if (baircond == true) {
+                                                        bool bemissionclass = checkcemissionclassConvenient(lbitem, item, null, null);
+                                                        if (bemissionclass == true) {
+                                                            bool bcemissionsticker = checkcemissionstickerConvenient(lbitem, item, null, null);
+                                                            if (bcemissionsticker == true) {
+                                                                bool bgeneralitem = checkgeneralinspectionConvenient(lbitem, item, null, null);
+                                                                if (bgeneralitem == true) {
+                                                                    bool bdoors = checkdoorsConvenient(lbitem, item, null, null);
+                                                                    if (bdoors == true) {
+                                                                        bool bpreviousowner = checkpreviousownerConvenient(lbitem, item, null, null);
+                                                                        if (bpreviousowner == true) {
+                                                                            bool binteriormaterial = checkinteriormaterialConvenient(lbitem, item, null, null);
+                                                                            if (binteriormaterial == true) {
+                                                                                bool binteriorcolor = checkinteriorcolorConvenient(lbitem, item, null, null);
+                                                                                if (binteriorcolor == true) {
+                                                                                    bool bdamage = checkdamageConvenient(lbitem, item, null, null);
+                                                                                    if (bdamage == true) {
+                                                                                        bool bvendor = checkvendorConvenient(lbitem, item, null, null);
+                                                                                        if (bvendor == true) {
+                                                                                            bool bexchange = checkexchangeConvenient(lbitem, item, null, null);
+                                                                                            if (bexchange == true) {
+                                                                                                bool bregulated = checkregulateConvenient(lbitem, item, null, null);
+                                                                                                if (bregulated == true) {
+                                                                                                    bool bads = checkadsConvenient(lbitem, item, null, null);
+                                                                                                    if (bads == true) {
+                                                                                                        bool bprice = checkpriceConvenient(lbitem, item, null, null);
+                                                                                                        if (bprice == true) {
+                                                                                                            bool bFirstRegistration = checkFirstRegistrationConvenient(lbitem, item, null, null);
+                                                                                                            if (bFirstRegistration == true) {
+                                                                                                                bool bemeasage = checkMealageConvenient(lbitem, item, null, null);
+                                                                                                                if (bemeasage == true) {
+                                                                                                                    bool bperformance = checkPerformanceConvenient(lbitem, item, null, null);
+                                                                                                                    if (bperformance == true) {
+                                                                                                                        bool bseats = checkSeatsConvenient(lbitem, item, null, null);
+                                                                                                                        if (bseats == true) {
+                                                                                                                            bool bcubic = checkCubicCapacityConvenient(lbitem, item, null, null);
+                                                                                                                            if (bcubic == true) {
+                                                                                                                                // The vehicle class check is applied here only.
+                                                                                                                                // Listings from the other two sources go straight
+                                                                                                                                // from engine size to equipment without it.
+                                                                                                                                bool bvehicleclass = checkvehicleclassConvenient(lbitem, item, null, null);
+                                                                                                                                if (bvehicleclass == true) {
+                                                                                                                                    bool bEquipments = checkEquipments(lbitem, item, null, null);
+                                                                                                                                    if (bEquipments == true) {
+                                                                                                                                        bool bmetalic = checkmetalicConvenient(lbitem, item, null, null);
+                                                                                                                                        if (bmetalic == true) {
+                                                                                                                                            status = true;
+                                                                                                                                        }
+                                                                                                                                    }
+                                                                                                                                }
+                                                                                                                            }
+                                                                                                                        }
+                                                                                                                    }
+                                                                                                                }
+                                                                                                            }
+                                                                                                        }
+                                                                                                    }
+                                                                                                }
+                                                                                            }
+                                                                                        }
+                                                                                    }
+                                                                                }
+                                                                            }
+                                                                        }
+                                                                    }
+                                                                }
+                                                            }
+                                                        }
+                                                    }
+                                                }
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+                #endregion
+            } else if (ebayitem != null) {
+                #region //Szures
+                // Same make lookup and "all makes" fallback as for the first source.
+                if (AssistantClass.DicFilterSubList.ContainsKey(ebayitem.ad.make.ToLower()) || AssistantClass.DicFilterSubList.ContainsKey("all makes")) {
+                    bool b = AssistantClass.DicFilterSubList.ContainsKey(ebayitem.ad.make.ToLower());
+                    if (b == true) {
+                        lbfilter = AssistantClass.DicFilterSubList[ebayitem.ad.make.ToLower()];
+                        if (lbfilter.Count == 0) {
+                            lbfilter = AssistantClass.DicFilterSubList["all makes"];
+                        }
+                    } else {
+                        if (AssistantClass.DicFilterSubList.ContainsKey("all makes")) {
+                            lbfilter = AssistantClass.DicFilterSubList["all makes"];
+                        }
+                    }
+
+                    if (lbfilter.Count > 0) {
+                        foreach (var lbitem in lbfilter) {
+
+                            // Same chain as for the first source, with the listing passed in the
+                            // second argument slot. Vehicle class is not part of this chain.
+                            bool bmodel = checkmodelConvenient(lbitem, null, ebayitem, null);
+                            if (bmodel == true) {
+                                bool bcategory = checkcategoryConvenient(lbitem, null, ebayitem, null);
+                                if (bcategory == true) {
+                                    bool btransmissiontype = checktransmissiontypeConvenient(lbitem, null, ebayitem, null);
+                                    if (btransmissiontype == true) {
+                                        bool bfuel = checkfuelConvenient(lbitem, null, ebayitem, null);
+                                        if (bfuel == true) {
+                                            bool bstatus = checkstatusConvenient(lbitem, null, ebayitem, null);
+                                            if (bstatus == true) {
+                                                bool bcolor = checkcolorConvenient(lbitem, null, ebayitem, null);
+                                                if (bcolor == true) {
+                                                    bool baircond = checkaircondConvenient(lbitem, null, ebayitem, null);
+                                                    if (baircond == true) {
+                                                        bool bemissionclass = checkcemissionclassConvenient(lbitem, null, ebayitem, null);
+                                                        if (bemissionclass == true) {
+                                                            bool bcemissionsticker = checkcemissionstickerConvenient(lbitem, null, ebayitem, null);
+                                                            if (bcemissionsticker == true) {
+                                                                bool bgeneralitem = checkgeneralinspectionConvenient(lbitem, null, ebayitem, null);
+                                                                if (bgeneralitem == true) {
+                                                                    bool bdoors = checkdoorsConvenient(lbitem, null, ebayitem, null);
+                                                                    if (bdoors == true) {
+                                                                        bool bpreviousowner = checkpreviousownerConvenient(lbitem, null, ebayitem, null);
+                                                                        if (bpreviousowner == true) {
+                                                                            bool binteriormaterial = checkinteriormaterialConvenient(lbitem, null, ebayitem, null);
+                                                                            if (binteriormaterial == true) {
+                                                                                bool binteriorcolor = checkinteriorcolorConvenient(lbitem, null, ebayitem, null);
+                                                                                if (binteriorcolor == true) {
+                                                                                    bool bdamage = checkdamageConvenient(lbitem, null, ebayitem, null);
+                                                                                    if (bdamage == true) {
+                                                                                        bool bvendor = checkvendorConvenient(lbitem, null, ebayitem, null);
+                                                                                        if (bvendor == true) {
+                                                                                            bool bexchange = checkexchangeConvenient(lbitem, null, ebayitem, null);
+                                                                                            if (bexchange == true) {
+                                                                                                bool bregulated = checkregulateConvenient(lbitem, null, ebayitem, null);
+                                                                                                if (bregulated == true) {
+                                                                                                    bool bads = checkadsConvenient(lbitem, null, ebayitem, null);
+                                                                                                    if (bads == true) {
+                                                                                                        bool bprice = checkpriceConvenient(lbitem, null, ebayitem, null);
+                                                                                                        if (bprice == true) {
+                                                                                                            bool bFirstRegistration = checkFirstRegistrationConvenient(lbitem, null, ebayitem, null);
+                                                                                                            if (bFirstRegistration == true) {
+                                                                                                                bool bemeasage = checkMealageConvenient(lbitem, null, ebayitem, null);
+                                                                                                                if (bemeasage == true) {
+                                                                                                                    bool bperformance = checkPerformanceConvenient(lbitem, null, ebayitem, null);
+                                                                                                                    if (bperformance == true) {
+                                                                                                                        bool bseats = checkSeatsConvenient(lbitem, null, ebayitem, null);
+                                                                                                                        if (bseats == true) {
+                                                                                                                            bool bcubic = checkCubicCapacityConvenient(lbitem, null, ebayitem, null);
+                                                                                                                            if (bcubic == true) {
+                                                                                                                                bool bEquipments = checkEquipments(lbitem, null, ebayitem, null);
+                                                                                                                                if (bEquipments == true) {
+                                                                                                                                    bool bmetalic = checkmetalicConvenient(lbitem, null, ebayitem, null);
+                                                                                                                                    if (bmetalic == true) {
+                                                                                                                                        status = true;
+                                                                                                                                    }
+                                                                                                                                }
+                                                                                                                            }
+                                                                                                                        }
+                                                                                                                    }
+                                                                                                                }
+                                                                                                            }
+                                                                                                        }
+                                                                                                    }
+                                                                                                }
+                                                                                            }
+                                                                                        }
+                                                                                    }
+                                                                                }
+                                                                            }
+                                                                        }
+                                                                    }
+                                                                }
+                                                            }
+                                                        }
+                                                    }
+                                                }
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+                #endregion
+            } else {
+                #region //Szures
+                // Same make lookup and "all makes" fallback as for the first source.
+                if (AssistantClass.DicFilterSubList.ContainsKey(autoscoutitem.ad.make.ToLower()) || AssistantClass.DicFilterSubList.ContainsKey("all makes")) {
+                    bool b = AssistantClass.DicFilterSubList.ContainsKey(autoscoutitem.ad.make.ToLower());
+                    if (b == true) {
+                        lbfilter = AssistantClass.DicFilterSubList[autoscoutitem.ad.make.ToLower()];
+                        if (lbfilter.Count == 0) {
+                            lbfilter = AssistantClass.DicFilterSubList["all makes"];
+                        }
+                    } else {
+                        if (AssistantClass.DicFilterSubList.ContainsKey("all makes")) {
+                            lbfilter = AssistantClass.DicFilterSubList["all makes"];
+                        }
+                    }
+
+                    if (lbfilter.Count > 0) {
+                        foreach (var lbitem in lbfilter) {
+
+                            // Same chain again, with the listing passed in the third slot. Like
+                            // the second source, it has no vehicle class check.
+                            bool bmodel = checkmodelConvenient(lbitem, null, null, autoscoutitem);
+                            if (bmodel == true) {
+                                bool bcategory = checkcategoryConvenient(lbitem, null, null, autoscoutitem);
+                                if (bcategory == true) {
+                                    bool btransmissiontype = checktransmissiontypeConvenient(lbitem, null, null, autoscoutitem);
+                                    if (btransmissiontype == true) {
+                                        bool bfuel = checkfuelConvenient(lbitem, null, null, autoscoutitem);
+                                        if (bfuel == true) {
+                                            bool bstatus = checkstatusConvenient(lbitem, null, null, autoscoutitem);
+                                            if (bstatus == true) {
+                                                bool bcolor = checkcolorConvenient(lbitem, null, null, autoscoutitem);
+                                                if (bcolor == true) {
+                                                    bool baircond = checkaircondConvenient(lbitem, null, null, autoscoutitem);
+                                                    if (baircond == true) {
+                                                        bool bemissionclass = checkcemissionclassConvenient(lbitem, null, null, autoscoutitem);
+                                                        if (bemissionclass == true) {
+                                                            bool bcemissionsticker = checkcemissionstickerConvenient(lbitem, null, null, autoscoutitem);
+                                                            if (bcemissionsticker == true) {
+                                                                bool bgeneralitem = checkgeneralinspectionConvenient(lbitem, null,null, autoscoutitem);
+                                                                if (bgeneralitem == true) {
+                                                                    bool bdoors = checkdoorsConvenient(lbitem, null, null, autoscoutitem);
+                                                                    if (bdoors == true) {
+                                                                        bool bpreviousowner = checkpreviousownerConvenient(lbitem, null, null, autoscoutitem);
+                                                                        if (bpreviousowner == true) {
+                                                                            bool binteriormaterial = checkinteriormaterialConvenient(lbitem, null, null, autoscoutitem);
+                                                                            if (binteriormaterial == true) {
+                                                                                bool binteriorcolor = checkinteriorcolorConvenient(lbitem, null, null, autoscoutitem);
+                                                                                if (binteriorcolor == true) {
+                                                                                    bool bdamage = checkdamageConvenient(lbitem, null, null, autoscoutitem);
+                                                                                    if (bdamage == true) {
+                                                                                        bool bvendor = checkvendorConvenient(lbitem, null, null, autoscoutitem);
+                                                                                        if (bvendor == true) {
+                                                                                            bool bexchange = checkexchangeConvenient(lbitem, null, null, autoscoutitem);
+                                                                                            if (bexchange == true) {
+                                                                                                bool bregulated = checkregulateConvenient(lbitem, null, null, autoscoutitem);
+                                                                                                if (bregulated == true) {
+                                                                                                    bool bads = checkadsConvenient(lbitem,  null, null , autoscoutitem);
+                                                                                                    if (bads == true) {
+                                                                                                        bool bprice = checkpriceConvenient(lbitem, null, null, autoscoutitem);
+                                                                                                        if (bprice == true) {
+                                                                                                            bool bFirstRegistration = checkFirstRegistrationConvenient(lbitem, null, null, autoscoutitem);
+                                                                                                            if (bFirstRegistration == true) {
+                                                                                                                bool bemeasage = checkMealageConvenient(lbitem, null, null, autoscoutitem);
+                                                                                                                if (bemeasage == true) {
+                                                                                                                    bool bperformance = checkPerformanceConvenient(lbitem, null, null, autoscoutitem);
+                                                                                                                    if (bperformance == true) {
+                                                                                                                        bool bseats = checkSeatsConvenient(lbitem, null, null, autoscoutitem);
+                                                                                                                        if (bseats == true) {
+                                                                                                                            bool bcubic = checkCubicCapacityConvenient(lbitem, null, null, autoscoutitem);
+                                                                                                                            if (bcubic == true) {
+                                                                                                                                bool bEquipments = checkEquipments(lbitem, null, null, autoscoutitem);
+                                                                                                                                if (bEquipments == true) {
+                                                                                                                                    bool bmetalic = checkmetalicConvenient(lbitem, null, null, autoscoutitem);
+                                                                                                                                    if (bmetalic == true) {
+                                                                                                                                        status = true;
+                                                                                                                                    }
+                                                                                                                                }
+                                                                                                                            }
+                                                                                                                        }
+                                                                                                                    }
+                                                                                                                }
+                                                                                                            }
+                                                                                                        }
+                                                                                                    }
+                                                                                                }
+                                                                                            }
+                                                                                        }
+                                                                                    }
+                                                                                }
+                                                                            }
+                                                                        }
+                                                                    }
+                                                                }
+                                                            }
+                                                        }
+                                                    }
+                                                }
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+                #endregion
+            }
+
+            return status;
+        }
+        /// <summary>
+        /// Passes the listing when its gross consumer price lies within PriceFrom..PriceTo, both
+        /// ends inclusive. An empty bound leaves that side open. A listing with no price object, or
+        /// a null or empty price, always passes.
+        /// </summary>
+        private bool checkpriceConvenient(FilterResult itemfilter, Rootobject item, RootobjectEbay ebayitem, AutoscountRootobject autoscoutitem) {
+            string model;
+            if (item != null) {
+                if (item.ad.price == null) {
+                    return true;
+                }
+                if (item.ad.price.consumerPriceGross == null) {
+                    return true;
+                }
+                if (item.ad.price.consumerPriceGross == string.Empty) {
+                    return true;
+                }
+                model = item.ad.price.consumerPriceGross;
+
+                // The first source's price carries a decimal point. Everything from the first "."
+                // on is dropped, so "12500.00" becomes "12500".
+                int pnt = model.IndexOf(".");
+                model = model.Substring(0, pnt);
+            } else if (ebayitem != null) {
+                if (ebayitem.ad.price == null) {
+                    return true;
+                }
+                if (ebayitem.ad.price.consumerPriceGross == null) {
+                    return true;
+                }
+                if (ebayitem.ad.price.consumerPriceGross == string.Empty) {
+                    return true;
+                }
+                // The second source's price text is parsed as it stands, so it must already be a
+                // plain whole number.
+                model = ebayitem.ad.price.consumerPriceGross;
+            } else {
+                if (autoscoutitem.ad.price == null) {
+                    return true;
+                }
+                if (autoscoutitem.ad.price.consumerPriceGross == null) {
+                    return true;
+                }
+                if (autoscoutitem.ad.price.consumerPriceGross == string.Empty) {
+                    return true;
+                }
+                model = autoscoutitem.ad.price.consumerPriceGross;
+                // The third source may use "." as decimal mark or "," as thousands separator.
+                // "12500.00" becomes "12500" and "12,500" becomes "12500". Only one of the two is
+                // handled per value, chosen by whether a "." is present.
+                if (model.Contains(".")) {
+                    int pnt = model.IndexOf(".");
+                    model = model.Substring(0, pnt);
+                } else if (model.Contains(",")) {
+                    model = model.Replace(",", "");
+                }
+            }
+
+            // When both bounds are empty there is no price restriction, and the price text is
+            // never parsed.
+            if (itemfilter.PriceFrom.ToString() == string.Empty && itemfilter.PriceTo.ToString() == string.Empty) {
+
+                return true;
+
+            } else if (itemfilter.PriceFrom.ToString() != string.Empty && itemfilter.PriceTo.ToString() == string.Empty) {
+
+                // With PriceFrom "10000" and PriceTo empty, a price of 12500 is accepted and 9999
+                // is rejected.
+                if (int.Parse(model) >= int.Parse(itemfilter.PriceFrom)) {
+
+                    return true;
+
+                } else {
+
+                    return false;
+
+                }
+
+            } else if (itemfilter.PriceFrom.ToString() == string.Empty && itemfilter.PriceTo.ToString() != string.Empty) {
+
+                if (int.Parse(model) <= int.Parse(itemfilter.PriceTo)) {
+
+                    return true;
+
+                } else {
+
+                    return false;
+
+                }
+
+            } else if (itemfilter.PriceFrom.ToString() != string.Empty && itemfilter.PriceTo.ToString() != string.Empty) {
+
+                if (int.Parse(model) >= int.Parse(itemfilter.PriceFrom) && int.Parse(model) <= int.Parse(itemfilter.PriceTo)) {
+
+                    return true;
+
+                } else {
+
+                    return false;
+
+                }
+
+            } else {
+
+                return false;
+
+            }
+        }
+        /// <summary>
+        /// Passes the listing when its equipment satisfies the filter's comma-separated Equipment
+        /// list. The first source exposes equipment as separate flags, which are turned into names
+        /// here. The other two sources deliver lists of names that are joined with commas, so all
+        /// three end up in one format.
+        /// </summary>
+        private bool checkEquipments(FilterResult itemfilter, Rootobject item, RootobjectEbay ebayitem, AutoscountRootobject autoscoutitem) {
+            string model = string.Empty;
+            if (item != null) {
+                List<string> text = new List<string>();
+                // These names are what filter entries are compared against, case-insensitively.
+                // Renaming one changes which filters match.
+                if (item.ad.abs == true) {
+                    text.Add("ABS");
+                }
+                if (item.ad.auxiliaryHeating == true) {
+                    text.Add("Auxiliary Heating");
+                }
+                if (item.ad.awning == true) {
+                    text.Add("Awning");
+                }
+                if (item.ad.bed == true) {
+                    text.Add("Bed");
+                }
+                if (item.ad.centralLocking == true) {
+                    text.Add("Central Locking");
+                }
+                if (item.ad.esp == true) {
+                    text.Add("ESP");
+                }
+                if (item.ad.navigationSystem == true) {
+                    text.Add("Navigation System");
+                }
+                if (item.ad.powerAssistedSteering == true) {
+                    text.Add("Power Assisted Steering");
+                }
+                if (item.ad.sideSeatingArrangement == true) {
+                    text.Add("Side Seating Arrangement");
+                }
+                if (item.ad.solarEnergySystem == true) {
+                    text.Add("Solar Energy System");
+                }
+                if (item.ad.wc == true) {
+                    text.Add("WC");
+                }
+                if (text == null) {
+                    model = string.Empty;
+                } else {
+                    model = string.Join(",", text);
+                }
+            } else if (ebayitem != null) {
+                if(ebayitem.ad.equipments == null) {
+                    model = string.Empty;
+                } else {
+                    model = string.Join(",", ebayitem.ad.equipments);
+                }
+            } else {
+                if (autoscoutitem.ad.equipments == null) {
+                    model = string.Empty;
+                } else {
+                    model = string.Join(",", autoscoutitem.ad.equipments);
+                }
+            }
+
+            // An empty filter Equipment list accepts any listing, with or without equipment. A
+            // non-empty list rejects a listing that has none.
+            if (itemfilter.Equipment.ToString() == string.Empty && model != string.Empty) {
+
+                return true;
+
+            } else if (itemfilter.Equipment.ToString() != string.Empty && model == string.Empty) {
+
+                return false;
+
+            } else if (itemfilter.Equipment.ToString() == string.Empty && model == string.Empty) {
+
+                return true;
+
+            } else if (itemfilter.Equipment.ToString() != string.Empty && model != string.Empty) {
+
+                // Entries are split on "," without trimming, so a space after a comma becomes part
+                // of the entry. Filter "ABS, ESP" does not match a listing entry "ESP".
+                string[] arrfilter = itemfilter.Equipment.Split(',');
+                string[] arrmodel = model.Split(',');
+
+                List<string> matchecond = new List<string>();
+
+                // When the filter has no more entries than the listing, every filter entry must
+                // occur in the listing. Filter "ABS,ESP" against listing "ABS,ESP,WC" gives 2
+                // matches for 2 filter entries and passes. Equal lengths take this branch.
+                if (arrfilter.Length <= arrmodel.Length) {
+
+                    foreach (var itemm in arrmodel) {
+                        foreach (string itemf in arrfilter) {
+                            if (itemm.ToLower() == itemf.ToLower()) {
+                                matchecond.Add(itemf);
+                            }
+                        }
+                    }
+
+                    // Matches are counted, not de-duplicated, so an entry repeated in the listing
+                    // or the filter counts once per occurrence toward this total. Listing
+                    // "ABS,ABS,WC" against filter "ABS,ESP" also reaches 2.
+                    if (matchecond.Count == arrfilter.Length) {
+                        return true;
+                    } else {
+                        return false;
+                    }
+                } else if (arrfilter.Length >= arrmodel.Length) {
+
+                    foreach (var itemm in arrfilter) {
+                        foreach (string itemf in arrmodel) {
+                            if (itemm.ToLower() == itemf.ToLower()) {
+                                matchecond.Add(itemm);
+                            }
+                        }
+                    }
+
+                    if (matchecond.Count == arrmodel.Length) {
+                        return true;
+                    } else {
+                        return false;
+                    }
+                } else {
+                    return false;
+                }
+
+            } else {
+
+                return false;
+
+            }
+        }
+        /// <summary>
+        /// Passes the listing when its first-registration year lies within
+        /// FirstRegistrationFrom..FirstRegistrationTo, inclusive. Only the year is compared, never
+        /// the month. A missing or empty registration always passes.
+        /// </summary>
+        private bool checkFirstRegistrationConvenient(FilterResult itemfilter,Rootobject item, RootobjectEbay ebayitem, AutoscountRootobject autoscoutitem) {
+            string model;
+            if (item != null) {
+                if (item.ad.firstRegistration == null) {
+                    return true;
+                }
+                if (item.ad.firstRegistration == string.Empty) {
+                    return true;
+                }
+                // The first source's value starts with the year, so "2015-03" gives "2015". The
+                // value must be at least four characters long.
+                model = item.ad.firstRegistration.Substring(0, 4);
+            } else if (ebayitem != null) {
+                if (ebayitem.ad.firstRegistration == null) {
+                    return true;
+                }
+                if (ebayitem.ad.firstRegistration == string.Empty) {
+                    return true;
+                }
+                // The second source's value is parsed whole, so it must hold the year alone.
+                model = ebayitem.ad.firstRegistration;
+            } else {
+                if (autoscoutitem.ad.firstRegistration == null) {
+                    return true;
+                }
+                if (autoscoutitem.ad.firstRegistration == string.Empty) {
+                    return true;
+                }
+                // The third source's value has the year after a three-character prefix, so
+                // "03/2015" gives "2015". The value needs at least seven characters.
+                model = autoscoutitem.ad.firstRegistration.Substring(3, 4);
+            }
+
+            if (itemfilter.FirstRegistrationFrom.ToString() == string.Empty && itemfilter.FirstRegistrationTo.ToString() == string.Empty) {
+               
+                return true;
+
+            } else if (itemfilter.FirstRegistrationFrom.ToString() != string.Empty && itemfilter.FirstRegistrationTo.ToString() == string.Empty) {
+
+                if (int.Parse(model) >= int.Parse(itemfilter.FirstRegistrationFrom)) {
+
+                    return true;
+
+                } else {
+
+                    return false;
+
+                }
+
+            } else if (itemfilter.FirstRegistrationFrom.ToString() == string.Empty && itemfilter.FirstRegistrationTo.ToString() != string.Empty) {
+
+                if (int.Parse(model) <= int.Parse(itemfilter.FirstRegistrationTo)) {
+
+                    return true;
+
+                } else {
+
+                    return false;
+
+                }
+
+            } else if (itemfilter.FirstRegistrationFrom.ToString() != string.Empty && itemfilter.FirstRegistrationTo.ToString() != string.Empty) {
+
+                if (int.Parse(model) >= int.Parse(itemfilter.FirstRegistrationFrom) && int.Parse(model) <= int.Parse(itemfilter.FirstRegistrationTo)) {
+
+                    return true;
+
+                } else {
+
+                    return false;
+
+                }
+
+            } else {
+
+                return false;
+
+            }
+        }
+        /// <summary>
+        /// Passes the listing when its mileage lies within MealageFrom..MealageTo, inclusive, and
+        /// an empty bound leaves that side open. Missing mileage always passes, as does empty
+        /// mileage from the second and third sources.
+        /// </summary>
+        private bool checkMealageConvenient(FilterResult itemfilter, Rootobject item, RootobjectEbay ebayitem, AutoscountRootobject autoscoutitem) {
+            string model;
+            if (item != null) {
+                if (item.ad.mileage == null) {
+                    return true;
+                }
+                model = item.ad.mileage.ToString();
+            } else if (ebayitem != null) {
+                if (ebayitem.ad.mileage == null) {
+                    return true;
+                }
+                if (ebayitem.ad.mileage == string.Empty) {
+                    return true;
+                }
+                // Takes the first number in the text and drops "." as a thousands separator, so
+                // "125.000 km" gives "125000". Commas are left in place for this source.
+                model = Regex.Match(ebayitem.ad.mileage, @"[0-9]+\.?[0-9,]*").Value;
+                model = model.Replace(".", "");
+            } else {
+                if (autoscoutitem.ad.mileage == null) {
+                    return true;
+                }
+                if (autoscoutitem.ad.mileage == string.Empty) {
+                    return true;
+                }
+                // This source writes thousands with ",", so "125,000 km" matches "125,000" and
+                // becomes "125000".
+                model = Regex.Match(autoscoutitem.ad.mileage, @"[0-9]+\.?[0-9,]*").Value;
+                model = model.Replace(",", "");
+            }
+
+            if (itemfilter.MealageFrom.ToString() == string.Empty && itemfilter.MealageTo.ToString() == string.Empty) {
+
+                return true;
+
+            } else if (itemfilter.MealageFrom.ToString() != string.Empty && itemfilter.MealageTo.ToString() == string.Empty) {
+
+                if (int.Parse(model) >= int.Parse(itemfilter.MealageFrom)) {
+
+                    return true;
+
+                } else {
+
+                    return false;
+
+                }
+
+            } else if (itemfilter.MealageFrom.ToString() == string.Empty && itemfilter.MealageTo.ToString() != string.Empty) {
+
+                if (int.Parse(model) <= int.Parse(itemfilter.MealageTo)) {
+
+                    return true;
+
+                } else {
+
+                    return false;
+
+                }
+
+            } else if (itemfilter.MealageFrom.ToString() != string.Empty && itemfilter.MealageTo.ToString() != string.Empty) {
+
+                if (int.Parse(model) >= int.Parse(itemfilter.MealageFrom) && int.Parse(model) <= int.Parse(itemfilter.MealageTo)) {
+
+                    return true;
+
+                } else {
+
+                    return false;
+
+                }
+
+            } else {
+
+                return false;
+
+            }
+        }
+        /// <summary>
+        /// Passes the listing when its engine size lies within Cubicfrom..Cubicto, inclusive. The
+        /// first two sources supply a whole number directly, while the third supplies text that is
+        /// parsed here.
+        /// </summary>
+        private bool checkCubicCapacityConvenient(FilterResult itemfilter, Rootobject item, RootobjectEbay ebayitem, AutoscountRootobject autoscoutitem) {
+            int model;
+            if (item != null) {
+                if (item.ad.cubicCapacity == null) {
+                    return true;
+                }
+                model = item.ad.cubicCapacity;
+            } else if (ebayitem != null) {
+                if (ebayitem.ad.cubicCapacity == null) {
+                    return true;
+                }
+                model = ebayitem.ad.cubicCapacity;
+            } else {
+                if (autoscoutitem.ad.cubicCapacity == null) {
+                    return true;
+                }
+                if (autoscoutitem.ad.cubicCapacity == string.Empty) {
+                    return true;
+                }
+                // Takes the first number in the text and strips "," thousands separators, so
+                // "1,598 ccm" gives 1598. This value is parsed even when the filter sets no engine
+                // size bounds.
+                string pontos = Regex.Match(autoscoutitem.ad.cubicCapacity, @"[0-9]+\.?[0-9,]*").Value;
+                pontos = pontos.Replace(",", "");
+                model = int.Parse(pontos);
+            }
+
+            if (itemfilter.Cubicfrom.ToString() == string.Empty && itemfilter.Cubicto.ToString() == string.Empty) {
+                
+                return true;
+            
+            } else if (itemfilter.Cubicfrom.ToString() != string.Empty && itemfilter.Cubicto.ToString() == string.Empty) {
+
+                if (model >= int.Parse(itemfilter.Cubicfrom)) {
+
+                    return true;
+
+                } else {
+
+                    return false;
+
+                }
+
+            } else if (itemfilter.Cubicfrom.ToString() == string.Empty && itemfilter.Cubicto.ToString() != string.Empty) {
+
+                if (model <= int.Parse(itemfilter.Cubicto)) {
+
+                    return true;
+
+                } else {
+
+                    return false;
+
+                }
+
+            } else if (itemfilter.Cubicfrom.ToString() != string.Empty && itemfilter.Cubicto.ToString() != string.Empty) {
+
+                if (model >= int.Parse(itemfilter.Cubicfrom) && model <= int.Parse(itemfilter.Cubicto)) {
+
+                    return true;
+
+                } else {
+
+                    return false;
+
+                }
+
+            } else {
+
+                return false;
+
+            }
+        }
+        /// <summary>
+        /// Passes the listing when its power lies within PerformanceFrom..PerformanceTo, inclusive.
+        /// Missing or empty power always passes.
+        /// </summary>
+        private bool checkPerformanceConvenient(FilterResult itemfilter, Rootobject item, RootobjectEbay ebayitem, AutoscountRootobject autoscoutitem) {
+            string model;
+            if (item != null) {
+                if (item.ad.power == null) {
+                    return true;
+                }
+                model = item.ad.power.ToString();
+            } else if (ebayitem != null) {
+                if (ebayitem.ad.power == null) {
+                    return true;
+                }
+                if (ebayitem.ad.power == string.Empty) {
+                    return true;
+                }
+                // Only the first run of digits is kept, so "110 kW (150 PS)" gives "110". The
+                // filter bounds are compared with whichever figure comes first in the text.
+                model = Regex.Match(ebayitem.ad.power, @"\d+").Value;
+            } else {
+                if (autoscoutitem.ad.power == null) {
+                    return true;
+                }
+                if (autoscoutitem.ad.power == string.Empty) {
+                    return true;
+                }
+                model = Regex.Match(autoscoutitem.ad.power, @"\d+").Value;
+            }
+
+            if (itemfilter.PerformanceFrom.ToString() == string.Empty && itemfilter.PerformanceTo.ToString() == string.Empty) {
+
+                return true;
+
+            } else if (itemfilter.PerformanceFrom.ToString() != string.Empty && itemfilter.PerformanceTo.ToString() == string.Empty) {
+
+                if (int.Parse(model) >= int.Parse(itemfilter.PerformanceFrom)) {
+
+                    return true;
+
+                } else {
+
+                    return false;
+
+                }
+
+            } else if (itemfilter.PerformanceFrom.ToString() == string.Empty && itemfilter.PerformanceTo.ToString() != string.Empty) {
+
+                if (int.Parse(model) <= int.Parse(itemfilter.PerformanceTo)) {
+
+                    return true;
+
+                } else {
+
+                    return false;
+
+                }
+
+            } else if (itemfilter.PerformanceFrom.ToString() != string.Empty && itemfilter.PerformanceTo.ToString() != string.Empty) {
+
+                if (int.Parse(model) >= int.Parse(itemfilter.PerformanceFrom) && int.Parse(model) <= int.Parse(itemfilter.PerformanceTo)) {
+
+                    return true;
+
+                } else {
+
+                    return false;
+
+                }
+
+            } else {
+
+                return false;
+
+            }
+        }
+        /// <summary>
+        /// Passes the listing when its seat count lies within SeatsFrom..SeatsTo, inclusive, and an
+        /// empty bound leaves that side open. A missing seat count always passes.
+        /// </summary>
+        private bool checkSeatsConvenient(FilterResult itemfilter, Rootobject item, RootobjectEbay ebayitem, AutoscountRootobject autoscoutitem) {
+            string model;
+            if (item != null) {
+                if (item.ad.seats == null) {
+                    return true;
+                }
+                model = item.ad.seats.ToString();
+            } else if (ebayitem != null) {
+                if (ebayitem.ad.seats == null) {
+                    return true;
+                }
+                model = ebayitem.ad.seats.ToString();
+            } else {
+                if (autoscoutitem.ad.seats == null) {
+                    return true;
+                }
+                model = autoscoutitem.ad.seats.ToString();
+            }
+
+            if (itemfilter.SeatsFrom.ToString() == string.Empty && itemfilter.SeatsTo.ToString() == string.Empty) {
+
+                return true;
+
+            } else if (itemfilter.SeatsFrom.ToString() != string.Empty && itemfilter.SeatsTo.ToString() == string.Empty) {
+
+                if (int.Parse(model) >= int.Parse(itemfilter.SeatsFrom)) {
+
+                    return true;
+
+                } else {
+
+                    return false;
+
+                }
+
+            } else if (itemfilter.SeatsFrom.ToString() == string.Empty && itemfilter.SeatsTo.ToString() != string.Empty) {
+
+                if (int.Parse(model) <= int.Parse(itemfilter.SeatsTo)) {
+
+                    return true;
+
+                } else {
+
+                    return false;
+
+                }
+
+            } else if (itemfilter.SeatsFrom.ToString() != string.Empty && itemfilter.SeatsTo.ToString() != string.Empty) {
+
+                if (int.Parse(model) >= int.Parse(itemfilter.SeatsFrom) && int.Parse(model) <= int.Parse(itemfilter.SeatsTo)) {
+
+                    return true;
+
+                } else {
+
+                    return false;
+
+                }
+
+            } else {
+
+                return false;
+
+            }
+        }
+        /// <summary>
+        /// Passes the listing when its model matches any entry of the filter's comma-separated
+        /// Models list. The first source is compared on modelDescription and the other two on
+        /// model. A listing with no model always passes.
+        /// </summary>
+        private bool checkmodelConvenient(FilterResult itemfilter, Rootobject item, RootobjectEbay ebayitem, AutoscountRootobject autoscoutitem) {
+            string model = string.Empty;
+            if (item != null) {
+                if (item.ad.modelDescription == null) {
+                    return true;
+                }
+                model = item.ad.modelDescription;
+            } else if (ebayitem != null) {
+                if (ebayitem.ad.model == null) {
+                    return true;
+                }
+                model = ebayitem.ad.model;
+            } else {
+                if (autoscoutitem.ad.model  == null) {
+                    return true;
+                }
+                model = autoscoutitem.ad.model;
+            }
+
+            if (itemfilter.Models == string.Empty) {
+
+                return true;
+
+            } else if (itemfilter.Models == string.Empty) {
+
+                return true;
+
+            } else if (itemfilter.Models.ToLower() == "all models") {
+
+                return true;
+
+            } else {
+
+                // Entries are not trimmed, so "Golf, Polo" yields " Polo" with a leading space.
+                // That entry still matches a listing model "Polo", because the shorter text is
+                // searched in the longer, but it does not match "Polo GTI".
+                string[] arr = itemfilter.Models.Split(',');
+
+                foreach (var item1 in arr) {
+
+                    // The shorter text is looked for inside the longer one, case-insensitively, so
+                    // the match works in both directions. Filter "Golf" accepts "Golf GTI", and
+                    // filter "Golf GTI" also accepts a listing whose model is just "Golf". Equal
+                    // lengths take this branch.
+                    if (model.Length >= item1.Length) {
+
+                        if (model.ToLower().Contains(item1.ToLower())) {
+
+                            return true;
+
+                        }
+                    } else {
+
+                        if (item1.ToLower().Contains(model.ToLower())) {
+
+                            return true;
+
+                        }
+                    }
+                }
+                // Reached only after no entry matched in either direction.
+                return false;
+            }
+        }
+    }
+}

@@ -1,0 +1,69 @@
+using System;
+using System.Windows.Forms;
+using Valtatro.Class.Objects;
+using Valtatro.Class.Tools;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Base;
+
+namespace Valtatro.Forms.UserControls
+{
+    public partial class XtraUserControlResults : XtraUserControl
+    {
+        private void advBandedGridViewResults_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Delete)
+            {
+                try
+                {
+                    // Negative handles mean no focused data row.
+                    if (advBandedGridViewResults.FocusedRowHandle > -1)
+                    {
+                        // Read the car before DeleteRow, because deleting moves focus and
+                        // GetFocusedRow would then return another row.
+                        var f = (Car)advBandedGridViewResults.GetFocusedRow();
+                        if (AssistantClass.ListOfID.Contains(f.ID.ToString()))
+                        {
+                            AssistantClass.ListOfID.Remove(f.ID.ToString());
+                        }
+                        advBandedGridViewResults.DeleteRow(advBandedGridViewResults.FocusedRowHandle);
+                        AssistantClass.CarList.Remove(f);
+
+                        advBandedGridViewResults.RefreshData();
+
+                        // Calls the focus handler directly, previous handle 1 and new handle 0, so
+                        // the detail view reloads after deletion.
+                        var EventArgsRowHandle = new FocusedRowChangedEventArgs(1, 0);
+                        advBandedGridViewResults_FocusedRowChanged(advBandedGridViewResults, EventArgsRowHandle);
+
+                        // Runs after that handler so an empty grid ends with cleared detail
+                        // fields.
+                        if (advBandedGridViewResults.DataRowCount == 0)
+                        {
+                            ClearControls();
+                        }
+
+                    }
+
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
+
+            }
+        }
+
+        private void XtraUserControlResults_Resize(object sender, EventArgs e)
+        {
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

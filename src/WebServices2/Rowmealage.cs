@@ -1,0 +1,11 @@
+namespace WebServices2
+{
+    /// <summary>
+    /// Holds one German and one English text; unset values are null.
+    /// </summary>
+    public class Rowmealage
+    {
+        public string DE { get; set; }
+        public string EN { get; set; }
+    }
+}
