@@ -1,4 +1,5 @@
-using ModelClass;
+using ValidationWebService.model_list;
+using WebServices2;
 
 namespace ModelLoader
 {

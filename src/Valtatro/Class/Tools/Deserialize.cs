@@ -1,3 +1,4 @@
+using ModelLoader;
 using Valtatro.Class.Objects;
 using Newtonsoft.Json.Linq;
 using System;
