@@ -2,6 +2,7 @@ using ModelLoader;
 using Valtatro.Class.Objects;
 using Newtonsoft.Json.Linq;
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -72,6 +73,39 @@ namespace Valtatro.Class.Tools
             // ReturnFilter.
             koordRootobject jsonModel = System.Text.Json.JsonSerializer.Deserialize<koordRootobject>(json);
             return jsonModel;
+        }
+
+        /// <summary>
+        /// Reads the word lists of Files/DicWord.json into AssistantClass.DitionaryWordResults and
+        /// builds AssistantClass.deDict and enDict from them. Each key holds a DE and an EN entry;
+        /// an option list is an array in the file and is joined with commas here, so both
+        /// dictionaries hold it in the same order. A key found again in a later group replaces
+        /// the earlier one.
+        /// </summary>
+        public void LoadDicWord()
+        {
+            string binDirectory = Path.GetDirectoryName(Assembly.GetAssembly(typeof(XtraUserControlFilter)).Location);
+            string jsonText = File.ReadAllText(binDirectory + @"/Files/DicWord.json");
+            JObject o = JObject.Parse(jsonText);
+            AssistantClass.DitionaryWordResults = o["Property1"].ToObject<List<Dictionary<string, object>>>();
+            AssistantClass.deDict = new Dictionary<string, string>();
+            AssistantClass.enDict = new Dictionary<string, string>();
+            foreach (Dictionary<string, object> words in AssistantClass.DitionaryWordResults)
+            {
+                foreach (KeyValuePair<string, object> word in words)
+                {
+                    JObject texts = (JObject)word.Value;
+                    AssistantClass.deDict[word.Key] = JoinWords(texts["DE"]);
+                    AssistantClass.enDict[word.Key] = JoinWords(texts["EN"]);
+                }
+            }
+        }
+
+        private static string JoinWords(JToken words)
+        {
+            if (words.Type == JTokenType.Array)
+                return string.Join(",", words.Values<string>());
+            return (string)words;
         }
 
     }
