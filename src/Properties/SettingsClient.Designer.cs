@@ -190,5 +190,66 @@ namespace Valtatro {
                 this["MailServer"] = value;
             }
         }
+    
+
+        /// <summary>
+        /// The websocket address of the ad feed server.
+        /// </summary>
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("ws://127.0.0.1:8765/")]
+        public string ServerUrl {
+            get {
+                return ((string)(this["ServerUrl"]));
+            }
+            set {
+                this["ServerUrl"] = value;
+            }
+        }
+
+        /// <summary>
+        /// The local UDP port on which devices announce themselves as "IP,State".
+        /// </summary>
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("49160")]
+        public int UdpPort {
+            get {
+                return ((int)(this["UdpPort"]));
+            }
+            set {
+                this["UdpPort"] = value;
+            }
+        }
+
+        /// <summary>
+        /// The UDP port of the devices, to which call() sends the seller's number.
+        /// </summary>
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("49161")]
+        public int DevicePort {
+            get {
+                return ((int)(this["DevicePort"]));
+            }
+            set {
+                this["DevicePort"] = value;
+            }
+        }
+
+        /// <summary>
+        /// The address GetMyIp routes toward to find this machine's own address.
+        /// </summary>
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("127.0.0.1")]
+        public string IpRouteHost {
+            get {
+                return ((string)(this["IpRouteHost"]));
+            }
+            set {
+                this["IpRouteHost"] = value;
+            }
+        }
     }
 }
