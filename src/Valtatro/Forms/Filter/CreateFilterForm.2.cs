@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using Valtatro.Class.Data;
 using Valtatro.Class.Objects;
 using Valtatro.Class.Tools;
 using DevExpress.Utils;

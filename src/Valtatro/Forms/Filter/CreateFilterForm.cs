@@ -1,25 +1,15 @@
-using SymeRelCarsAPI;
-using Valtatro.Class.Cams;
-using Valtatro.Class.FilterInfo;
 using Valtatro.Class.Objects;
 using Valtatro.Class.Tools;
-using Valtatro.Class.Dbase;
-using Valtatro.Forms.Dialog;
 using Valtatro.Properties;
-using Valtatro.UserControls.Main;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Valtatro.UserControls.Search;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraEditors.Controls;
 using System.Drawing;
 using System.Collections;
 using Newtonsoft.Json;
-using Valtatro.Class.Leasing;
-using SymeRelCarsLibs;
 
 namespace Valtatro.Forms.Filter
 {
@@ -27,7 +17,7 @@ namespace Valtatro.Forms.Filter
     {
         #region Variable Objects
 
-        Dictionary<string, ArrayList> modellist;
+        IDictionary<string, ArrayList> modellist;
         /// <summary>
         /// Null means a new filter is being created. A non-null value is the filter being edited
         /// and is read back by LoadData.
