@@ -58,7 +58,8 @@ namespace DevExpress.XtraEditors
             CheckedListBoxControl list = new CheckedListBoxControl { CheckOnClick = true, IntegralHeight = false };
             foreach (CheckedListBoxItem item in Properties.Items)
                 list.Items.Add(new CheckedListBoxItem(item.Value, item.CheckState));
-            list.Size = new Size(Width, Math.Min(Properties.Items.Count, 12) * list.ItemHeight + 6);
+            int textWidth = Properties.Items.Select(item => TextRenderer.MeasureText(item.ToString(), list.Font).Width).DefaultIfEmpty(0).Max();
+            list.Size = new Size(Math.Max(Width, textWidth + 30), Math.Min(Properties.Items.Count, 12) * list.ItemHeight + 6);
             return list;
         }
 

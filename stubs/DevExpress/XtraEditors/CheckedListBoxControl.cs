@@ -65,7 +65,7 @@ namespace DevExpress.XtraEditors
         {
             if (!fromCode)
             {
-                ItemCheckingEventArgs args = new ItemCheckingEventArgs(ice.Index, ice.NewValue, ice.CurrentValue);
+                ItemCheckingEventArgs args = new ItemCheckingEventArgs(ice.Index, ice.NewValue);
                 ItemChecking?.Invoke(this, args);
                 ice.NewValue = args.Cancel ? ice.CurrentValue : args.NewValue;
                 Items[ice.Index].SetCheckStateSilently(ice.NewValue);

@@ -1,8 +1,8 @@
 // Stand-in for DevExpress.XtraEditors.PopupBaseEdit, the base of the editors that open a popup
 // (PopupContainerEdit, CheckedComboBoxEdit): a read-only text box showing EditValue and a drop
 // button. The button (or a click on the text) opens a PopupContainerForm under the editor and then
-// raises Popup; clicking outside, OK or ClosePopup() closes it keeping the choice, Escape or Cancel
-// drops it; either way Closed follows. A read-only editor does not open.
+// raises Popup; a click outside it, OK or ClosePopup() closes it keeping the choice, Escape or
+// Cancel drops it; either way Closed follows. A read-only editor does not open.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -22,7 +22,7 @@ namespace DevExpress.XtraEditors
     public abstract class PopupBaseEdit : Control, IPopupControl
     {
         readonly TextBox box = new TextBox { ReadOnly = true, Dock = DockStyle.Fill, BackColor = SystemColors.Window };
-        readonly Button button = new Button { Dock = DockStyle.Right, Width = 20, Text = "▼", TabStop = false };
+        readonly Button button = new Button { Dock = DockStyle.Right, Width = 18, TabStop = false };
         object editValue;
         bool readOnly;
         PopupContainerForm popup;
@@ -31,6 +31,7 @@ namespace DevExpress.XtraEditors
         {
             box.Click += (s, e) => ShowPopup();
             button.Click += (s, e) => ShowPopup();
+            button.Paint += (s, e) => ControlPaint.DrawComboButton(e.Graphics, button.ClientRectangle, button.Enabled ? ButtonState.Normal : ButtonState.Inactive);
             Controls.Add(box);
             Controls.Add(button);
         }
@@ -76,6 +77,12 @@ namespace DevExpress.XtraEditors
                 box.Text = value?.ToString() ?? string.Empty;
                 EditValueChanged?.Invoke(this, EventArgs.Empty);
             }
+        }
+
+        /// <summary>Keeps the height of one line of text, as the other editors do.</summary>
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            base.SetBoundsCore(x, y, width, box.PreferredHeight, specified);
         }
 
         /// <summary>The control the popup shows (sized as it should open), or null for no popup.</summary>

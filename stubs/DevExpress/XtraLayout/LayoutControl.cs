@@ -3,7 +3,8 @@
 // items' captions (Text, left of the control) and the borders and captions of groups with borders.
 // A group's items sit inside the room its designer size leaves around them: equal on the left,
 // right and bottom, the rest on top (a bordered group's caption). Each item keeps 3 pixels of
-// padding around its caption and control. Controls not in an item stay where they are.
+// padding around its caption and control. Controls not in an item stay where they are. When the
+// form scales its controls, the items' places and sizes scale too.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -41,6 +42,26 @@ namespace DevExpress.XtraLayout
         public void BeginInit() { }
 
         public void EndInit() => PerformLayout();
+
+        /// <summary>When the form scales its controls (another font or screen resolution), the items scale with them.</summary>
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            base.ScaleControl(factor, specified);
+            if (root != null)
+                Scale(root, factor);
+        }
+
+        static void Scale(BaseLayoutItem item, SizeF factor)
+        {
+            item.Location = new Point((int)Math.Round(item.Location.X * factor.Width), (int)Math.Round(item.Location.Y * factor.Height));
+            item.Size = new Size((int)Math.Round(item.Size.Width * factor.Width), (int)Math.Round(item.Size.Height * factor.Height));
+            item.TextSize = new Size((int)Math.Round(item.TextSize.Width * factor.Width), (int)Math.Round(item.TextSize.Height * factor.Height));
+            if (item is LayoutControlItem controlItem)
+                controlItem.TextToControlDistance = (int)Math.Round(controlItem.TextToControlDistance * factor.Width);
+            if (item is LayoutControlGroup group)
+                foreach (BaseLayoutItem child in group.Items)
+                    Scale(child, factor);
+        }
 
         protected override void OnLayout(LayoutEventArgs levent)
         {

@@ -1,9 +1,9 @@
 // Stand-in for DevExpress.XtraTreeList.TreeList: a Windows Forms tree view over a data source (a
 // BindingSource or any list). Each record becomes a node showing the field of the first visible
 // column; a record whose ParentFieldName value equals another record's KeyFieldName value is that
-// record's child, the others are roots. The tree is rebuilt whenever the list changes (for a
-// BindingSource, also when its DataSource is replaced). A check change raises NodeChanged; a change
-// made by the user raises RowClick afterwards.
+// record's child, the others are roots. The tree is rebuilt whenever the list changes (a
+// BindingSource reports a new DataSource as a list reset). A check change raises NodeChanged; a
+// change made by the user raises RowClick afterwards.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -56,20 +56,14 @@ namespace DevExpress.XtraTreeList
             {
                 if (dataSource is IBindingList oldList)
                     oldList.ListChanged -= DataSource_ListChanged;
-                if (dataSource is BindingSource oldSource)
-                    oldSource.DataSourceChanged -= DataSource_Changed;
                 dataSource = value;
                 if (value is IBindingList list)
                     list.ListChanged += DataSource_ListChanged;
-                if (value is BindingSource source)
-                    source.DataSourceChanged += DataSource_Changed;
                 Rebuild();
             }
         }
 
         void DataSource_ListChanged(object sender, ListChangedEventArgs e) => Rebuild();
-
-        void DataSource_Changed(object sender, EventArgs e) => Rebuild();
 
         void Rebuild()
         {
@@ -117,7 +111,7 @@ namespace DevExpress.XtraTreeList
         void View_AfterCheck(object sender, TreeViewEventArgs e)
         {
             TreeListNode node = (TreeListNode)e.Node.Tag;
-            NodeChanged?.Invoke(this, new NodeChangedEventArgs(node, NodeChangeTypeEnum.CheckedState));
+            NodeChanged?.Invoke(this, new NodeChangedEventArgs(node));
             if (e.Action != TreeViewAction.Unknown)
                 RowClick?.Invoke(this, new RowClickEventArgs(node));
         }

@@ -74,22 +74,16 @@ namespace DevExpress.XtraTreeList
         public TreeListNode Node { get; }
     }
 
-    public enum NodeChangeTypeEnum
-    {
-        CheckedState
-    }
-
     public delegate void NodeChangedEventHandler(object sender, NodeChangedEventArgs e);
 
     public class NodeChangedEventArgs : EventArgs
     {
-        public NodeChangedEventArgs(TreeListNode node, NodeChangeTypeEnum changeType)
+        public NodeChangedEventArgs(TreeListNode node)
         {
             Node = node;
-            ChangeType = changeType;
         }
 
+        /// <summary>The node whose check changed.</summary>
         public TreeListNode Node { get; }
-        public NodeChangeTypeEnum ChangeType { get; }
     }
 }

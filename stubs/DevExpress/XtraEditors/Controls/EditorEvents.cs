@@ -9,16 +9,14 @@ namespace DevExpress.XtraEditors.Controls
 
     public class ItemCheckingEventArgs : CancelEventArgs
     {
-        public ItemCheckingEventArgs(int index, CheckState newValue, CheckState oldValue)
+        public ItemCheckingEventArgs(int index, CheckState newValue)
         {
             Index = index;
             NewValue = newValue;
-            OldValue = oldValue;
         }
 
         public int Index { get; }
         public CheckState NewValue { get; set; }
-        public CheckState OldValue { get; }
     }
 
     /// <summary>How a popup was closed: Normal keeps the choice made in it, Cancel drops it.</summary>
