@@ -19,6 +19,7 @@ namespace DevExpress.Utils
         public bool UseForeColor { get; set; }
         public bool UseBackColor { get; set; }
         public bool UseBorderColor { get; set; }
+        public bool UseTextOptions { get; set; }
     }
 
     public class AppearanceObject
@@ -27,7 +28,40 @@ namespace DevExpress.Utils
         public Color ForeColor { get; set; }
         public Color BackColor { get; set; }
         public Color BorderColor { get; set; }
+        public Color BackColor2 { get; set; }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
+        public TextOptions TextOptions { get; } = new TextOptions();
+    }
+
+    public enum WordWrap
+    {
+        Default,
+        Wrap,
+        NoWrap
+    }
+
+    public enum HorzAlignment
+    {
+        Default,
+        Near,
+        Center,
+        Far
+    }
+
+    public enum VertAlignment
+    {
+        Default,
+        Top,
+        Center,
+        Bottom
+    }
+
+    /// <summary>How text is placed (used when Options.UseTextOptions is set).</summary>
+    public class TextOptions
+    {
+        public WordWrap WordWrap { get; set; }
+        public HorzAlignment HAlignment { get; set; }
+        public VertAlignment VAlignment { get; set; }
     }
 }
 

@@ -21,6 +21,13 @@ namespace DevExpress.XtraBars.Alerter
 
     public class AlertControl : Component
     {
+        public AlertControl() { }
+
+        public AlertControl(IContainer container)
+        {
+            container.Add(this);
+        }
+
         public bool AllowHotTrack { get; set; } = true;
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public int AutoFormDelay { get; set; } = 7000;

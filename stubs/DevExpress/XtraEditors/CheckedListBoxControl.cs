@@ -2,7 +2,8 @@
 // a CheckedListBoxItemCollection (Items). A user's click raises ItemChecking before the check
 // changes (Cancel keeps the old state); checks set from code (an item's CheckState, CheckAll,
 // UnCheckAll, SetItemChecked) show at once and raise no ItemChecking. CheckedItems gives the
-// values of the checked items. SortOrder.Ascending keeps the items sorted by their text.
+// values of the checked items. SortOrder.Ascending keeps the items sorted by their text. A
+// ReadOnly list ignores the user's clicks.
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
@@ -24,11 +25,15 @@ namespace DevExpress.XtraEditors
                 ShowCheckState(index);
             };
             Items.ItemCheckStateChanged += ShowCheckState;
+            Items.Cleared += () => base.Items.Clear();
         }
 
         public new CheckedListBoxItemCollection Items { get; }
 
         public IStyleController StyleController { get; set; }
+
+        /// <summary>True: the user cannot change the checks.</summary>
+        public bool ReadOnly { get; set; }
 
         public SortOrder SortOrder
         {
@@ -63,7 +68,9 @@ namespace DevExpress.XtraEditors
 
         protected override void OnItemCheck(ItemCheckEventArgs ice)
         {
-            if (!fromCode)
+            if (!fromCode && ReadOnly)
+                ice.NewValue = ice.CurrentValue;
+            else if (!fromCode)
             {
                 ItemCheckingEventArgs args = new ItemCheckingEventArgs(ice.Index, ice.NewValue);
                 ItemChecking?.Invoke(this, args);

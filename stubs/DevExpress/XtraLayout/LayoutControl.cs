@@ -38,6 +38,7 @@ namespace DevExpress.XtraLayout
         }
 
         public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
 
         public void BeginInit() { }
 
@@ -51,7 +52,7 @@ namespace DevExpress.XtraLayout
                 Scale(root, factor);
         }
 
-        static void Scale(BaseLayoutItem item, SizeF factor)
+        internal static void Scale(BaseLayoutItem item, SizeF factor)
         {
             item.Location = new Point((int)Math.Round(item.Location.X * factor.Width), (int)Math.Round(item.Location.Y * factor.Height));
             item.Size = new Size((int)Math.Round(item.Size.Width * factor.Width), (int)Math.Round(item.Size.Height * factor.Height));

@@ -29,6 +29,9 @@ namespace DevExpress.XtraLayout
         public Size Size { get; set; }
         public Size TextSize { get; set; }
         public bool TextVisible { get; set; } = true;
+        public Size MinSize { get; set; }
+        public Size MaxSize { get; set; }
+        public SizeConstraintsType SizeConstraintsType { get; set; }
 
         public string Text
         {
@@ -76,6 +79,8 @@ namespace DevExpress.XtraLayout
 
         public LayoutGroupItemCollection Items { get; }
         public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
+        public TabPageAppearance AppearanceTabPage { get; } = new TabPageAppearance();
         public GroupCaptionImageOptions CaptionImageOptions { get; } = new GroupCaptionImageOptions();
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
         public bool GroupBordersVisible { get; set; } = true;

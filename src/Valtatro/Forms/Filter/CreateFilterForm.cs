@@ -212,7 +212,7 @@ namespace Valtatro.Forms.Filter
                 // The comparison is ordinal and case-sensitive, so only the exact value "DE" gives
                 // German labels. Any other value, including "de" or null, falls through to
                 // English.
-                if(Settings.Default.SystemLanguage == "DE")
+                if(Properties.Settings.Default.SystemLanguage == "DE")
                     sbAdd.Text = "Bearbeiten";
                 else
                     sbAdd.Text = "Edit && Save";

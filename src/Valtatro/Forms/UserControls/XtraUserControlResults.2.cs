@@ -56,14 +56,5 @@ namespace Valtatro.Forms.UserControls
         private void XtraUserControlResults_Resize(object sender, EventArgs e)
         {
         }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

@@ -141,6 +141,8 @@ namespace Valtatro.Forms.UserControls
             this.layoutControlGroup5 = new DevExpress.XtraLayout.LayoutControlGroup();
             this.layoutControlItem19 = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlItem20 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.groupControlAdd = new DevExpress.XtraEditors.GroupControl();
+            this.sbAdd = new DevExpress.XtraEditors.SimpleButton();
             ((System.ComponentModel.ISupportInitialize)(this.tileNavPane1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.carBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControlResults)).BeginInit();
@@ -458,6 +460,7 @@ namespace Valtatro.Forms.UserControls
             this.colNewImage.OptionsColumn.AllowShowHide = false;
             this.colNewImage.OptionsColumn.AllowSize = false;
             this.colNewImage.OptionsColumn.FixedWidth = true;
+            this.colNewImage.Visible = true;
             this.colNewImage.Width = 57;
             // 
             // colDetails
@@ -823,11 +826,32 @@ namespace Valtatro.Forms.UserControls
             // dockPanel1_Container
             // 
             this.dockPanel1_Container.Controls.Add(this.layoutControlDetail);
+            this.dockPanel1_Container.Controls.Add(this.groupControlAdd);
             this.dockPanel1_Container.Location = new System.Drawing.Point(4, 38);
             this.dockPanel1_Container.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.dockPanel1_Container.Name = "dockPanel1_Container";
             this.dockPanel1_Container.Size = new System.Drawing.Size(452, 744);
             this.dockPanel1_Container.TabIndex = 0;
+            // 
+            // groupControlAdd
+            // 
+            this.groupControlAdd.Controls.Add(this.sbAdd);
+            this.groupControlAdd.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.groupControlAdd.Name = "groupControlAdd";
+            this.groupControlAdd.Size = new System.Drawing.Size(452, 58);
+            this.groupControlAdd.TabIndex = 1;
+            this.groupControlAdd.Text = "Car Contract";
+            this.groupControlAdd.MouseDown += new System.Windows.Forms.MouseEventHandler(this.groupControlAdd_MouseDown);
+            // 
+            // sbAdd
+            // 
+            this.sbAdd.ImageOptions.Image = global::Valtatro.Properties.Resources.contractcarnew;
+            this.sbAdd.Location = new System.Drawing.Point(12, 20);
+            this.sbAdd.Name = "sbAdd";
+            this.sbAdd.Size = new System.Drawing.Size(140, 30);
+            this.sbAdd.TabIndex = 0;
+            this.sbAdd.Text = "E-Mail";
+            this.sbAdd.Click += new System.EventHandler(this.sbAdd_Click);
             // 
             // layoutControlDetail
             // 
@@ -1111,6 +1135,7 @@ namespace Valtatro.Forms.UserControls
             // 
             // labelControlPrice
             // 
+            this.labelControlPrice.AllowHtmlString = true;
             this.labelControlPrice.Appearance.Font = new System.Drawing.Font("Microsoft PhagsPa", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.labelControlPrice.Appearance.ForeColor = System.Drawing.Color.Black;
             this.labelControlPrice.Appearance.Options.UseFont = true;
@@ -1506,5 +1531,111 @@ namespace Valtatro.Forms.UserControls
 
         #endregion
 
+        private DevExpress.XtraBars.Navigation.TileNavPane tileNavPane1;
+        private DevExpress.XtraBars.Navigation.NavButton nbpark;
+        private DevExpress.XtraBars.Navigation.NavButton nbsendcontract;
+        private DevExpress.XtraBars.Navigation.NavButton nbDeleteCar;
+        private DevExpress.XtraBars.Navigation.NavButton nbdeleteAll;
+        private DevExpress.XtraBars.Navigation.NavButton nbAutoCall;
+        private DevExpress.XtraBars.Navigation.NavButton navButton2;
+        internal System.Windows.Forms.BindingSource carBindingSource;
+        private DevExpress.XtraGrid.GridControl gridControlResults;
+        private DevExpress.XtraGrid.Views.BandedGrid.AdvBandedGridView advBandedGridViewResults;
+        private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand1;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colMainImage;
+        private DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit repositoryItemPictureEditImage;
+        private DevExpress.XtraGrid.Views.BandedGrid.GridBand gbdesc;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colNewImage;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colDetails;
+        private DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit repositoryItemMemoEditDetails;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colPriceToString;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEditPrice;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colMake;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colModels;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colVersion;
+        private DevExpress.XtraGrid.Views.BandedGrid.GridBand gbseller;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colPhoneNumbers;
+        private DevExpress.XtraEditors.Repository.RepositoryItemHyperLinkEdit repositoryItemHyperLinkEdit1;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colDistance;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEditDistance;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colVendor;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colLocation;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEditLocation;
+        private DevExpress.XtraGrid.Views.BandedGrid.GridBand gbdatasource;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colExchange;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEditExhange;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colDateAdded;
+        private DevExpress.XtraEditors.Repository.RepositoryItemDateEdit repositoryItemDateEdit1;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colExchangeImage;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colIsNew;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit1;
+        private DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit repositoryItemMemoEditName;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit2;
+        private DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit repositoryItemPictureEditExchange;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEditPhone;
+        private DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit repositoryItemMemoEditSeller;
+        private DevExpress.XtraBars.Docking.DockManager dockManagerDetails;
+        private DevExpress.XtraBars.Docking.DockPanel dpdetail;
+        private DevExpress.XtraBars.Docking.ControlContainer dockPanel1_Container;
+        private DevExpress.XtraLayout.LayoutControl layoutControlDetail;
+        private DevExpress.XtraLayout.LayoutControl layoutControl2;
+        private DevExpress.XtraMap.MapControl mapControl1;
+        private DevExpress.XtraMap.ImageLayer imageLayer1;
+        private DevExpress.XtraMap.BingMapDataProvider bingMapDataProvider1;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem9;
+        private DevExpress.XtraEditors.CheckedListBoxControl checkedListBoxControlEq;
+        private DevExpress.XtraVerticalGrid.VGridControl vGridControl1;
+        private System.Windows.Forms.BindingSource carBindingSource1;
+        private DevExpress.XtraVerticalGrid.Rows.EditorRow rowMake;
+        private DevExpress.XtraVerticalGrid.Rows.EditorRow rowModels;
+        private DevExpress.XtraVerticalGrid.Rows.EditorRow rowStatus;
+        private DevExpress.XtraVerticalGrid.Rows.EditorRow rowCategory;
+        private DevExpress.XtraVerticalGrid.Rows.EditorRow rowTransmissionType;
+        private DevExpress.XtraVerticalGrid.Rows.EditorRow rowFirstRegistration;
+        private DevExpress.XtraVerticalGrid.Rows.EditorRow rowMealage;
+        private DevExpress.XtraVerticalGrid.Rows.EditorRow rowFuelType;
+        private DevExpress.XtraVerticalGrid.Rows.EditorRow rowPerformance;
+        private DevExpress.XtraVerticalGrid.Rows.EditorRow rowPrice;
+        private DevExpress.XtraVerticalGrid.Rows.EditorRow rowCubicCapacity;
+        private DevExpress.XtraVerticalGrid.Rows.EditorRow rowColors;
+        private DevExpress.XtraVerticalGrid.Rows.EditorRow rowEmissionClass;
+        private DevExpress.XtraVerticalGrid.Rows.EditorRow rowEmissionsSticker;
+        private DevExpress.XtraVerticalGrid.Rows.EditorRow rowInteriorMaterial;
+        private DevExpress.XtraVerticalGrid.Rows.EditorRow rowInteriorColor;
+        private DevExpress.XtraEditors.Controls.ImageSlider imageSliderPic;
+        private DevExpress.XtraEditors.PictureEdit pictureEditExchange;
+        private DevExpress.XtraEditors.LabelControl labelControlPrice;
+        private DevExpress.XtraEditors.LabelControl labelControlDetail;
+        private DevExpress.XtraEditors.LabelControl labelControlExchangeName;
+        private DevExpress.XtraEditors.MemoEdit memoExEditDesc;
+        private DevExpress.XtraLayout.LayoutControlGroup Root;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem3;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem4;
+        private DevExpress.XtraLayout.TabbedControlGroup tabbedControlGroup;
+        private DevExpress.XtraLayout.LayoutControlGroup lcgoverview;
+        private DevExpress.XtraLayout.LayoutControlGroup lcgvehicledata;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem5;
+        private DevExpress.XtraLayout.LayoutControlGroup lcgvehicledesc;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem18;
+        private DevExpress.XtraLayout.LayoutControlGroup lcgequipment;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem7;
+        private DevExpress.XtraLayout.LayoutControlGroup lcgpicture;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup8;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem6;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem2;
+        private DevExpress.XtraLayout.LayoutControlGroup lcgmap;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem8;
+        private System.Windows.Forms.BindingSource equipmentClassBindingSource;
+        private DevExpress.XtraBars.Alerter.AlertControl alertControlParking;
+        private DevExpress.XtraLayout.LayoutControl layoutControl1;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup5;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem19;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem20;
+        private DevExpress.XtraEditors.GroupControl groupControlAdd;
+        private DevExpress.XtraEditors.SimpleButton sbAdd;
     }
 }

@@ -7,6 +7,7 @@ using DevExpress.XtraBars.Docking;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraVerticalGrid.Rows;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
@@ -33,6 +34,152 @@ namespace Valtatro.Forms.UserControls
 {
     public partial class XtraUserControlResults : XtraUserControl
     {
+        /// <summary>
+        /// The lock GetImageFromPicPath2 takes, so the pictures download one at a time.
+        /// </summary>
+        private readonly object Identity = new object();
+
+        /// <summary>
+        /// The folder of the program, beside the assembly; it holds Files/.
+        /// </summary>
+        private readonly string Mainpath = Path.GetDirectoryName(typeof(XtraUserControlResults).Assembly.Location);
+
+        /// <summary>
+        /// The car whose pictures the slider shows; downloads for any other car stop.
+        /// </summary>
+        private volatile Car shownCar;
+
+        private static readonly Font NewMarkFont = new Font("Tahoma", 7.8F, FontStyle.Bold);
+
+        public XtraUserControlResults()
+        {
+            InitializeComponent();
+        }
+
+        #region Load
+        /// <summary>
+        /// Takes the captions from the word list (each control's Name is its key; the buttons
+        /// share their texts with the row menu) and binds the grid to the shared car list.
+        /// </summary>
+        private void XtraUserControlResults_Load(object sender, EventArgs e)
+        {
+            nbpark.Caption = AssistantClass.deDict[nbpark.Name];
+            nbsendcontract.Caption = AssistantClass.deDict[nbsendcontract.Name];
+            nbDeleteCar.Caption = AssistantClass.deDict["nvdeletepark"];
+            nbdeleteAll.Caption = AssistantClass.deDict["nvdeleteall"];
+            nbAutoCall.Caption = AssistantClass._isAuto ? AssistantClass.deDict["nbAutoCallActivated"] : AssistantClass.deDict["nbAutoCallDeactivated"];
+            nbAutoCall.ImageOptions.Image = AssistantClass._isAuto ? Properties.Resources.activatecalltrue : Properties.Resources.notactivecall;
+            groupControlAdd.Text = AssistantClass.deDict[nbsendcontract.Name];
+            gbdesc.Caption = AssistantClass.deDict[gbdesc.Name];
+            gbseller.Caption = AssistantClass.deDict[gbseller.Name];
+            gbdatasource.Caption = AssistantClass.deDict[gbdatasource.Name];
+            dpdetail.Text = AssistantClass.deDict[dpdetail.Name];
+            lcgoverview.Text = AssistantClass.deDict[lcgoverview.Name];
+            lcgpicture.Text = AssistantClass.deDict[lcgpicture.Name];
+            lcgmap.Text = AssistantClass.deDict[lcgmap.Name];
+            lcgvehicledata.Text = AssistantClass.deDict[lcgvehicledata.Name];
+            lcgequipment.Text = AssistantClass.deDict[lcgequipment.Name];
+            lcgvehicledesc.Text = AssistantClass.deDict[lcgvehicledesc.Name];
+            foreach (BaseRow row in vGridControl1.Rows)
+            {
+                row.Properties.Caption = AssistantClass.deDict[row.Name];
+            }
+            carBindingSource.DataSource = AssistantClass.CarList;
+        }
+        #endregion
+
+        #region Details
+        /// <summary>
+        /// Fills the detail panel from the focused car: the title (cut to the panel's width),
+        /// price, exchange, vehicle data, equipment and description at once, and the pictures as
+        /// they download in the background. No focused car empties the panel.
+        /// </summary>
+        private void advBandedGridViewResults_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
+        {
+            Car car = advBandedGridViewResults.GetFocusedRow() as Car;
+            if (car == null)
+            {
+                ClearControls();
+                return;
+            }
+            dockManagerDetails_Sizing(dockManagerDetails, new SizingEventArgs(dpdetail, dpdetail.Size, SizingSide.Left));
+            labelControlPrice.Text = car.PriceToString;
+            labelControlExchangeName.Text = car.Exchange;
+            pictureEditExchange.Image = car.ExchangeImage;
+            carBindingSource1.DataSource = car;
+            checkedListBoxControlEq.Items.Clear();
+            foreach (string equipment in (car.Equipment ?? string.Empty).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                checkedListBoxControlEq.Items.Add(new CheckedListBoxItem(equipment.Trim(), CheckState.Checked));
+            }
+            memoExEditDesc.Text = car.Description;
+            ShowPictures(car);
+        }
+
+        /// <summary>
+        /// Empties the slider and downloads the car's pictures into it on a background thread,
+        /// one at a time. Each download checks, under the same lock, that the car is still the one
+        /// shown, so a picture of a car shown before never lands in the slider.
+        /// </summary>
+        private void ShowPictures(Car car)
+        {
+            shownCar = car;
+            imageSliderPic.Images.Clear();
+            string[] urls = car?.imagesListsUrl ?? new string[0];
+            System.Threading.Tasks.Task.Run(() =>
+            {
+                lock (Identity)
+                {
+                    // A download for the car shown before may have ended while this waited.
+                    if (shownCar == car)
+                    {
+                        imageSliderPic.Images.Clear();
+                    }
+                }
+                foreach (string url in urls)
+                {
+                    lock (Identity)
+                    {
+                        if (shownCar != car)
+                        {
+                            return;
+                        }
+                        GetImageFromPicPath2(url);
+                    }
+                }
+            });
+        }
+
+        /// <summary>
+        /// Empties the detail panel.
+        /// </summary>
+        private void ClearControls()
+        {
+            labelControlDetail.Text = string.Empty;
+            labelControlPrice.Text = string.Empty;
+            labelControlExchangeName.Text = string.Empty;
+            pictureEditExchange.Image = null;
+            carBindingSource1.DataSource = typeof(Car);
+            checkedListBoxControlEq.Items.Clear();
+            memoExEditDesc.Text = string.Empty;
+            ShowPictures(null);
+        }
+
+        /// <summary>
+        /// Draws the new-car mark in colNewImage for a car whose IsNew is set.
+        /// </summary>
+        private void advBandedGridViewResults_CustomDrawCell(object sender, RowCellCustomDrawEventArgs e)
+        {
+            if (e.Column == colNewImage && e.RowHandle > -1 && Equals(advBandedGridViewResults.GetRowCellValue(e.RowHandle, colIsNew), true))
+            {
+                e.DefaultDraw();
+                Rectangle mark = new Rectangle(e.Bounds.X + 4, e.Bounds.Y + 4, e.Bounds.Width - 8, 18);
+                e.Graphics.FillRectangle(Brushes.OrangeRed, mark);
+                TextRenderer.DrawText(e.Graphics, "NEU", NewMarkFont, mark, Color.White, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+                e.Handled = true;
+            }
+        }
+        #endregion
 
         #region Pic Path
         /// <summary>
@@ -885,6 +1032,7 @@ namespace Valtatro.Forms.UserControls
                 using (MailMessage mailMessage = new MailMessage())
                 {
                     mailMessage.From = new MailAddress(SettingsClient.Default.MailUser);
+                    mailMessage.To.Add(SettingsClient.Default.MailUser);
                     mailMessage.Subject = "Test2222";
 
                     // The placeholders are replaced in the HTML export, so the mail keeps the

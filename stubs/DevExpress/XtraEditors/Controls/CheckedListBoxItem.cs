@@ -50,6 +50,9 @@ namespace DevExpress.XtraEditors.Controls
         /// <summary>Raised with the index of an item just added.</summary>
         internal event Action<int> ItemAdded;
 
+        /// <summary>Raised when the items were all removed.</summary>
+        internal event Action Cleared;
+
         /// <summary>Raised with the index of an item whose CheckState was set.</summary>
         internal event Action<int> ItemCheckStateChanged;
 
@@ -71,6 +74,12 @@ namespace DevExpress.XtraEditors.Controls
             items.Insert(index, item);
             ItemAdded?.Invoke(index);
             return index;
+        }
+
+        public void Clear()
+        {
+            items.Clear();
+            Cleared?.Invoke();
         }
 
         public void AddRange(object[] values)

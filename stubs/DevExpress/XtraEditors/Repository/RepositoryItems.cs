@@ -11,6 +11,9 @@ namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItem : ISupportInitialize
     {
+        /// <summary>Settings not tied to one editor: an in-place editor of grid cells.</summary>
+        public RepositoryItem() { }
+
         internal RepositoryItem(Control owner)
         {
             Owner = owner;
@@ -20,6 +23,11 @@ namespace DevExpress.XtraEditors.Repository
         internal Control Owner { get; }
 
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public string Name { get; set; }
+        public bool AutoHeight { get; set; } = true;
+
+        /// <summary>True: the text's HTML tags format it (the stand-in grid shows the text without them).</summary>
+        public DefaultBoolean AllowHtmlDraw { get; set; }
 
         public void BeginInit() { }
         public void EndInit() { }
@@ -27,7 +35,12 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemTextEdit : RepositoryItem
     {
+        public RepositoryItemTextEdit() { }
+
         internal RepositoryItemTextEdit(Control owner) : base(owner) { }
+
+        /// <summary>The image a grid cell shows before the text.</summary>
+        public ContextImageOptions ContextImageOptions { get; } = new ContextImageOptions();
 
         /// <summary>The hint for an empty editor (kept only; the text box shows no hint).</summary>
         public string NullValuePrompt { get; set; }
