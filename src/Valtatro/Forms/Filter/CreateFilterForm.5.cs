@@ -388,7 +388,7 @@ namespace Valtatro.Forms.Filter
         /// <summary>
         /// This groups filters by make in the shared AssistantClass.DicFilterSubList.
         /// </summary>
-        private void AddFilterToDictionary(FilterResult filterResult)
+        internal static void AddFilterToDictionary(FilterResult filterResult)
         {
             List<FilterResult> list = new List<FilterResult>();
 
@@ -458,7 +458,7 @@ namespace Valtatro.Forms.Filter
             }
         }
 
-        private void FilterDescriptionString(FilterResult filterResult)
+        internal static void FilterDescriptionString(FilterResult filterResult)
         {
             int m = 0;
             Type type = filterResult.GetType();
