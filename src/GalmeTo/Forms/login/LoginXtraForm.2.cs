@@ -5,25 +5,16 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using GalmeTo.Class.Tools;
-using GalmeTo.Class.Objects;
 using System.Text.Json;
 using System.Data.SqlClient;
-using Valtatro.Class.Method;
 using DevExpress.XtraBars.Alerter;
 using Valtatro.Class.Tools;
 using Valtatro.Class.Objects;
 using System.Text.RegularExpressions;
 using nsoftware.IPWorks;
-using static nsoftware.IPWorks.Ftp;
-using Ebay.EbayFinding;
-using ebay.request.stubs;
-using ClosedXML.Excel;
-using GalmeTo.Forms.zCMS;
 using DevExpress.XtraRichEdit.API.Native;
 using ListBox = System.Windows.Forms.ListBox;
 using System.Net.NetworkInformation;
-using static DevExpress.XtraEditors.Mask.MaskSettings;
 
 namespace GalmeTo.Forms.login {
     public partial class LoginXtraForm : XtraForm {

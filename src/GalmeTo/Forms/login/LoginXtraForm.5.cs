@@ -15,7 +15,7 @@ namespace GalmeTo.Forms.login
     {
         #region Variable
 
-        private AssistantClass assistantClass;
+        private AssistantClass assistantClass = new AssistantClass();
 
         #endregion Variable
 
@@ -635,7 +635,7 @@ namespace GalmeTo.Forms.login
             // tags. NameForShow keeps the full text. Version is always empty here, so both end
             // with a space.
             var firstpart = mycar.Make + " " + mycar.Models + " " + mycar.Version;
-            var showname = Truncate(firstpart, 45, "...");
+            var showname = Valtatro.Forms.UserControls.XtraUserControlResults.ReTruncate(firstpart, 45, "...");
             mycar.Name = "<b><i>" + showname + "</i></b>";
             mycar.NameForShow = mycar.Make + " " + mycar.Models + " " + mycar.Version;
             mycar.PriceToString = "<b>" + string.Format("{0:n0}", mycar.Price.ToString()) + " EUR</b>";
@@ -673,7 +673,7 @@ namespace GalmeTo.Forms.login
                                 // is installed. It is then kept in AssistantClass for later calls.
                                 if (AssistantClass.myPhoner == null)
                                 {
-                                    if (checkInstalled("Phoner"))
+                                    if (Valtatro.Forms.UserControls.XtraUserControlResults.checkInstalled("Phoner"))
                                     {
                                         AssistantClass.myPhoner = new Phoner.CPhoner();
                                     }
@@ -887,7 +887,7 @@ namespace GalmeTo.Forms.login
         }
 
         /// <summary>
-        /// Returns the local IPv4 address of the interface that routes to the public internet, or
+        /// Returns the local IPv4 address of the interface that routes to SettingsClient.IpRouteHost, or
         /// an empty string on any failure.
         /// </summary>
         private string GetMyIp()
@@ -898,7 +898,7 @@ namespace GalmeTo.Forms.login
                 {
                     // Connecting a UDP socket sends no packet. It only selects a route, so
                     // LocalEndPoint then holds the outgoing interface's address.
-                    s.Connect("8.8.8.8", 65530);
+                    s.Connect(Valtatro.SettingsClient.Default.IpRouteHost, 65530);
                     IPEndPoint endPoint = s.LocalEndPoint as IPEndPoint;
                     var address = endPoint.Address.ToString();
                     return (address.ToString());
@@ -912,6 +912,45 @@ namespace GalmeTo.Forms.login
 
 
         #endregion MobileCommands
+
+        #region Car Helpers
+
+        /// <summary>
+        /// Downloads one picture. Returns null when the address cannot be read or is not an image,
+        /// so a listing without a reachable picture is still added.
+        /// </summary>
+        private System.Drawing.Image GetImageFromPicPath(string strUrl)
+        {
+            try
+            {
+                using (WebResponse webresponse = WebRequest.Create(strUrl).GetResponse())
+                using (System.IO.Stream stream = webresponse.GetResponseStream())
+                {
+                    System.IO.MemoryStream ms = new System.IO.MemoryStream();
+                    stream.CopyTo(ms);
+                    return System.Drawing.Image.FromStream(ms);
+                }
+            }
+            catch (Exception)
+            {
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// The text of the results grid's Details cell, drawn as HTML: the name, then registration,
+        /// mileage and power, then fuel, gearbox and category, each with its German caption. Empty
+        /// values are left out.
+        /// </summary>
+        private string GetCarDetailsString(Car car)
+        {
+            Func<string, string, string> part = (key, value) => string.IsNullOrEmpty(value) ? null : AssistantClass.deDict[key] + ": " + value;
+            string figures = string.Join(" | ", new[] { part("rowFirstRegistration", car.FirstRegistration), part("rowMealage", car.Mealage), part("rowPerformance", car.Performance) }.Where(i => i != null));
+            string kinds = string.Join(" | ", new[] { part("rowFuelType", car.FuelType), part("rowTransmissionType", car.TransmissionType), part("rowCategory", car.Category) }.Where(i => i != null));
+            return car.Name + "\r\n" + figures + "\r\n" + kinds;
+        }
+
+        #endregion Car Helpers
 
 
         #region MobileOVerride

@@ -493,7 +493,7 @@ namespace GalmeTo.Forms.login
             // The 45-character limit passed to Truncate counts the markup tags as well. Version is
             // always "" here, so the name ends in a space.
             string shortName = "<b><i>" + carDet.Make + " " + carDet.Models + " " + carDet.Version + "</i></b>";
-            carDet.Name = Truncate(shortName, 45, "...");
+            carDet.Name = Valtatro.Forms.UserControls.XtraUserControlResults.ReTruncate(shortName, 45, "...");
             carDet.NameForShow = carDet.Make + " " + carDet.Models + " " + carDet.Version;
             carDet.PriceToString = "<b>" + string.Format("{0:n0}", carDet.Price.ToString()) + " EUR</b>";
 
@@ -539,7 +539,7 @@ namespace GalmeTo.Forms.login
                                 // car is still added to the list.
                                 if (Valtatro.Class.Tools.AssistantClass.myPhoner == null)
                                 {
-                                    if (checkInstalled("Phoner"))
+                                    if (Valtatro.Forms.UserControls.XtraUserControlResults.checkInstalled("Phoner"))
                                     {
                                         Valtatro.Class.Tools.AssistantClass.myPhoner = new CPhoner();
                                     }
@@ -687,6 +687,161 @@ namespace GalmeTo.Forms.login
             }
 
 
+        }
+
+        /// <summary>
+        /// Builds a Car from an AutoScout listing in the same way as AddEbayCarToList: values are
+        /// translated into German through the positional dictionary lists, the seller may be
+        /// dialled, the car joins the capped CarList, the tone plays and MainForm is refreshed.
+        /// </summary>
+        private void AddAutoscoutCarToList(AutoscountRootobject objectdes)
+        {
+            Valtatro.Class.Objects.Car carDet = new Valtatro.Class.Objects.Car();
+
+            // Same positional translation as the other sources: the English entry's index picks
+            // the German entry, and a value with no match is kept unchanged.
+            Func<string, string, string> translate = (key, value) =>
+            {
+                if (value == null)
+                {
+                    return "";
+                }
+                int actualindex = Array.FindIndex(AssistantClass.enDict[key].Split(','), row => row.ToLower().Trim() == value.ToLower().Trim());
+                return actualindex == -1 ? value : AssistantClass.deDict[key].Split(',')[actualindex];
+            };
+
+            carDet.ID = objectdes.AutoscoutAdId;
+            carDet.IsNew = false;
+            carDet.Version = "";
+            carDet.Make = objectdes.ad.make;
+            carDet.Models = objectdes.ad.model;
+            carDet.Status = translate("status", objectdes.ad.condition);
+            carDet.Category = translate("category", objectdes.ad.category);
+            carDet.TransmissionType = translate("gearboxes", objectdes.ad.gearbox);
+            carDet.FuelType = translate("Fuel", objectdes.ad.fuel);
+            carDet.Colors = translate("colors", objectdes.ad.exteriorColor);
+            carDet.AirConditioning = "";
+            carDet.VehicleClass = translate("vehicleclass", objectdes.ad.vehicleClass);
+            carDet.EmissionClass = translate("emissionclass", objectdes.ad.emissionClass);
+            carDet.EmissionsSticker = translate("emissionstickers", objectdes.ad.emissionSticker);
+            carDet.InteriorMaterial = translate("interiormaterial", objectdes.ad.interiorType);
+            carDet.InteriorColor = translate("interiorcolor", objectdes.ad.interiorColor);
+            carDet.GeneralInspectionAt = objectdes.ad.generalInspection ?? "";
+            carDet.NumberOfDoors = objectdes.ad.doors ?? "";
+            carDet.PreviousOwners = objectdes.ad.numberOfPreviousOwners;
+            carDet.DamagedVehicules = "";
+            carDet.damageUnrepaired = objectdes.ad.damageUnrepaired;
+            carDet.metallic = objectdes.ad.metallic;
+
+            if (objectdes.ad.seller != null)
+            {
+                carDet.Vendor = objectdes.ad.seller.commercial ? AssistantClass.deDict["vendorfeilddealer"] : AssistantClass.deDict["vendorfeildprivate"];
+            }
+
+            carDet.Exchange = "AutoScout24";
+
+            // AutoScout writes thousands with ",", e.g. price "12,500" and registration "05/2018";
+            // call() cuts both for this source.
+            carDet.Price = objectdes.ad.price?.consumerPriceGross ?? "";
+            carDet.FirstRegistration = objectdes.ad.firstRegistration ?? "";
+            carDet.Mealage = objectdes.ad.mileage ?? "";
+            carDet.Performance = objectdes.ad.power ?? "";
+            carDet.CubicCapacity = objectdes.ad.cubicCapacity ?? "";
+            carDet.Seats = objectdes.ad.seats.ToString();
+            carDet.Regulate = "";
+            carDet.AdsType = "";
+
+            if (objectdes.ad.equipments != null && objectdes.ad.equipments.Length >= 1)
+            {
+                carDet.Equipment = string.Join(",", objectdes.ad.equipments);
+            }
+
+            // Numbers are written as "+" international prefix, national prefix without its
+            // leading zero, and number, as for the mobile.de source.
+            List<string> nums = new List<string>();
+            if (objectdes.ad.seller != null && objectdes.ad.seller.phones != null)
+            {
+                foreach (AutoscoutPhone phone in objectdes.ad.seller.phones)
+                {
+                    string prefix = phone.nationalPrefix ?? "";
+                    if (prefix.StartsWith("0"))
+                    {
+                        prefix = prefix.Substring(1);
+                    }
+                    nums.Add("+" + phone.internationalPrefix + prefix + phone.number);
+                }
+            }
+            carDet.PhoneNumbers = nums.ToArray();
+            carDet.PhoneNumberToString = carDet.PhoneNumbers.FirstOrDefault()?.Trim();
+
+            carDet.ZipCode = objectdes.ad.seller?.address?.zipcode ?? "";
+            carDet.City = AssistantClass.KoordList.Where(i => i.ZipCode == carDet.ZipCode).FirstOrDefault()?.Location ?? "";
+            carDet.Location = carDet.ZipCode + " " + carDet.City;
+
+            string distance = assistantClass.GetDistance(carDet.ZipCode, AssistantClass.MyZipCode, AssistantClass.KoordList);
+            carDet.Distance = string.IsNullOrEmpty(distance) ? "" : distance + " KM";
+
+            carDet.Description = objectdes.ad.description ?? "";
+
+            carDet.imagesListsUrl = objectdes.ad.imagesurl ?? new string[] { };
+            if (carDet.imagesListsUrl.Length != 0)
+            {
+                carDet.MainImage = GetImageFromPicPath(carDet.imagesListsUrl[0]);
+                carDet.MainImageUrl = carDet.imagesListsUrl[0];
+            }
+
+            string shortName = "<b><i>" + carDet.Make + " " + carDet.Models + " " + carDet.Version + "</i></b>";
+            carDet.Name = Valtatro.Forms.UserControls.XtraUserControlResults.ReTruncate(shortName, 45, "...");
+            carDet.NameForShow = carDet.Make + " " + carDet.Models + " " + carDet.Version;
+            carDet.PriceToString = "<b>" + string.Format("{0:n0}", carDet.Price.ToString()) + " EUR</b>";
+            carDet.SellerDetails = carDet.PhoneNumberToString + "\r\n" + carDet.Distance + "\r\n" + carDet.Location;
+            carDet.Details = GetCarDetailsString(carDet);
+            carDet.DateAdded = DateTime.Now;
+            carDet.WebPage = objectdes.ad.detailPageUrl;
+
+            if (AssistantClass._isAuto && !string.IsNullOrEmpty(carDet.PhoneNumberToString))
+            {
+                if (Valtatro.SettingsClient.Default.whatsapp)
+                {
+                    this.call(carDet.PhoneNumberToString.Trim(), carDet);
+                }
+                if (Valtatro.SettingsClient.Default.Phoner)
+                {
+                    // As for the other sources, a dialler failure is swallowed so the car is
+                    // still added.
+                    try
+                    {
+                        if (AssistantClass.myPhoner == null && Valtatro.Forms.UserControls.XtraUserControlResults.checkInstalled("Phoner"))
+                        {
+                            AssistantClass.myPhoner = new CPhoner();
+                        }
+                        AssistantClass.myPhoner.MakeCall(carDet.PhoneNumberToString.Trim());
+                    }
+                    catch (Exception)
+                    {
+                    }
+                }
+            }
+
+            // The cap at LimitOfCar drops the oldest car and its ID, as for the other sources.
+            if (AssistantClass.CarList.Count >= Valtatro.Properties.Settings.Default.LimitOfCar)
+            {
+                Valtatro.Class.Objects.Car cara = AssistantClass.CarList.OrderBy(a => a.DateAdded).First();
+                AssistantClass.ListOfID.Remove(cara.ID.ToString());
+                AssistantClass.CarList.Remove(cara);
+            }
+            AssistantClass.CarList.Add(carDet);
+
+            //TONE//
+
+            try
+            {
+                MainForm frm = (MainForm)System.Windows.Forms.Application.OpenForms.OfType<MainForm>().Single();
+                frm.loadresults();
+            }
+            catch (Exception)
+            {
+            }
         }
 
     }

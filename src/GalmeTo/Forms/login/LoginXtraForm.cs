@@ -7,7 +7,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraBars.Alerter;
-using DevExpress.XtraBars.Ribbon.Internal;
+using ModelLoader;
 using DevExpress.XtraEditors;
 using nsoftware.IPWorks;
 using nsoftware.IPWorksEncrypt;
@@ -17,6 +17,49 @@ namespace GalmeTo.Forms.login
 {
     public partial class LoginXtraForm : XtraForm
     {
+        #region Start
+
+        /// <summary>
+        /// Why the session ended, as the last server message said ("Login Ended" or "Connection
+        /// Loss"), or why the connection failed; empty while connected.
+        /// </summary>
+        private string disconnectedmsg = string.Empty;
+
+        public LoginXtraForm()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Loads the word lists and the zip codes, opens MainForm (closing it ends the program)
+        /// and connects the feed client to the server address in the settings. Zip codes are
+        /// written with five digits, as the ads write them, so 1067 becomes "01067".
+        /// </summary>
+        private void LoginXtraForm_Load(object sender, EventArgs e)
+        {
+            new Deserialize().LoadDicWord();
+            AssistantClass.KoordList = new Deserialize().ReturnKoord().data.Select(i => new Valtatro.Class.Objects.Koord { ZipCode = i.postalcode.ToString("D5"), Width = i.koord_width, Lenght = i.koord_lenght, Location = i.ort }).ToList();
+
+            MainForm mainForm = new MainForm();
+            mainForm.FormClosed += (s, args) => Close();
+            mainForm.Show();
+            BeginInvoke(new Action(Hide));
+
+            websocketclient1 = new Wsclient();
+            websocketclient1.OnDataIn += Websocketclient1_OnDataIn;
+            try
+            {
+                websocketclient1.ConnectTo(Valtatro.SettingsClient.Default.ServerUrl);
+            }
+            catch (Exception ex)
+            {
+                disconnectedmsg = ex.Message;
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        #endregion Start
+
         /// <summary>
         /// Handles one text frame from the websocket client. A frame is expected as "Tag:##:signed
         /// payload". Listing tags add matching ads, and ClientInfo syncs the stored address. The
