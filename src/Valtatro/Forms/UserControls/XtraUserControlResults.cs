@@ -85,6 +85,21 @@ namespace Valtatro.Forms.UserControls
                 row.Properties.Caption = AssistantClass.deDict[row.Name];
             }
             carBindingSource.DataSource = AssistantClass.CarList;
+
+            // Devices announce themselves on this machine's UDP port, at the address call() tells
+            // them; call() sends to them on the devices' port.
+            AssistantClass.udpport.OnDataIn += Udpport_OnDataIn;
+            try
+            {
+                AssistantClass.udpport.LocalHost = GetMyIp();
+                AssistantClass.udpport.LocalPort = SettingsClient.Default.UdpPort;
+                AssistantClass.udpport.RemotePort = SettingsClient.Default.DevicePort;
+                AssistantClass.udpport.Active = true;
+            }
+            catch (SocketException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
         #endregion
 
@@ -385,7 +400,7 @@ namespace Valtatro.Forms.UserControls
 
                 using (var socket = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, 0))
                 {
-                    socket.Connect("8.8.8.8", 65530);
+                    socket.Connect(SettingsClient.Default.IpRouteHost, 65530);
                     var endPoint = socket.LocalEndPoint as IPEndPoint;
                     string ip = endPoint.Address.ToString();
                     return ip.ToString(); ;

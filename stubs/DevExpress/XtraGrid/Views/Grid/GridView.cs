@@ -75,7 +75,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public object GetFocusedRow() => GetRow(FocusedRowHandle);
 
-        internal object GetRow(int rowHandle)
+        public object GetRow(int rowHandle)
         {
             DataGridView grid = Grid;
             return grid != null && rowHandle >= 0 && rowHandle < grid.Rows.Count ? grid.Rows[rowHandle].DataBoundItem : null;
