@@ -20,21 +20,6 @@ namespace Valtatro.Properties {
             }
         }
 
-        public Settings() {
-            this.SettingsSaving += this.SettingsSavingEventHandler;
-        }
-
-        /// <summary>
-        /// Mono's settings provider writes a value that was only read from its default as an
-        /// empty one, so the next run would read "" (or fail on a bool). Setting each value
-        /// again before the save makes it write the value itself.
-        /// </summary>
-        private void SettingsSavingEventHandler(object sender, global::System.ComponentModel.CancelEventArgs e) {
-            foreach (global::System.Configuration.SettingsProperty property in this.Properties) {
-                this[property.Name] = this[property.Name];
-            }
-        }
-
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("50")]
