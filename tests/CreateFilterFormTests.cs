@@ -61,21 +61,7 @@ namespace Valtatro.Tests
         /// MessageBox's) is closed and fails the test.</summary>
         static void PressAdd(CreateFilterForm form)
         {
-            bool shown = false;
-            using (Timer closer = new Timer { Interval = 100 })
-            {
-                closer.Tick += (s, e) =>
-                {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(open => open.GetType().DeclaringType == typeof(MessageBox)).ToList())
-                    {
-                        shown = true;
-                        box.Close();
-                    }
-                };
-                closer.Start();
-                Get<SimpleButton>(form, "sbAdd").PerformClick();
-            }
-            Assert.False(shown, "the dialog showed a message box instead of saving");
+            Assert.True(Support.WithDialogs(() => Get<SimpleButton>(form, "sbAdd").PerformClick()).Count == 0, "the dialog showed a message box instead of saving");
         }
 
         static string[] En(string key) => AssistantClass.enDict[key].Split(',');

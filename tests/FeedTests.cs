@@ -54,7 +54,7 @@ namespace Valtatro.Tests
             return filter;
         }
 
-        int Receive(string text) => Support.WithModals(() => typeof(LoginXtraForm).GetMethod("Websocketclient1_OnDataIn", Private).Invoke(login, new object[] { null, new WsclientDataInEventArgs(text) }));
+        int Receive(string text) => Support.WithDialogs(() => typeof(LoginXtraForm).GetMethod("Websocketclient1_OnDataIn", Private).Invoke(login, new object[] { null, new WsclientDataInEventArgs(text) })).Count;
 
         bool Passes(object ad) => (bool)typeof(LoginXtraForm).GetMethod("checkinfilter", Private).Invoke(login, new object[] { ad as Rootobject, ad as RootobjectEbay, ad as AutoscountRootobject });
 
@@ -75,7 +75,7 @@ namespace Valtatro.Tests
             try
             {
                 // Nothing listens on the feed address here: the failed connection is reported.
-                Assert.Equal(1, Support.WithModals(login.Show));
+                Assert.Equal(1, Support.WithDialogs(login.Show).Count);
                 MainForm main = Application.OpenForms.OfType<MainForm>().Single();
                 Assert.Equal("Dresden", AssistantClass.KoordList.Single(k => k.ZipCode == "01067").Location);
                 Assert.NotEmpty(AssistantClass.deDict);
@@ -177,7 +177,7 @@ namespace Valtatro.Tests
 
             using (LoginXtraForm other = new LoginXtraForm())
             {
-                Assert.Equal(1, Support.WithModals(() => typeof(LoginXtraForm).GetMethod("Websocketclient1_OnDataIn", Private).Invoke(other, new object[] { null, new WsclientDataInEventArgs("License Info") })));
+                Assert.Single(Support.WithDialogs(() => typeof(LoginXtraForm).GetMethod("Websocketclient1_OnDataIn", Private).Invoke(other, new object[] { null, new WsclientDataInEventArgs("License Info") })));
                 Assert.True(other.IsDisposed);
             }
         }

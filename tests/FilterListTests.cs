@@ -51,11 +51,11 @@ namespace Valtatro.Tests
         /// <summary>Presses a button of the list; in the dialog it opens, picks the make and presses add.</summary>
         static void Press(XtraUserControlFilter list, string button, string make)
         {
-            int dialogs = Support.WithModals(() => list.GetType().GetMethod(button + "_ElementClick", Private).Invoke(list, new object[] { null, null }), dialog =>
+            int dialogs = Support.WithDialogs(() => list.GetType().GetMethod(button + "_ElementClick", Private).Invoke(list, new object[] { null, null }), check: dialog =>
             {
                 Get<ComboBoxEdit>(dialog, "comboBoxEditMake").EditValue = make;
                 Get<SimpleButton>(dialog, "sbAdd").PerformClick();
-            });
+            }).Count;
             Assert.Equal(1, dialogs);
         }
 

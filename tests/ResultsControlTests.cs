@@ -81,41 +81,6 @@ namespace Valtatro.Tests
             typeof(DXMenuItem).GetMethod("RaiseClick", Private).Invoke(item, null);
         }
 
-        /// <summary>
-        /// Runs the action; each modal window it opens (under Mono a MessageBox is a form too) is
-        /// handed to check, then closed with the answer. Returns the windows seen.
-        /// </summary>
-        static List<Form> WithDialogs(Action action, DialogResult answer = DialogResult.OK, Action<Form> check = null)
-        {
-            List<Form> seen = new List<Form>();
-            Exception failed = null;
-            using (Timer closer = new Timer { Interval = 100 })
-            {
-                closer.Tick += (s, e) =>
-                {
-                    foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                    {
-                        seen.Add(dialog);
-                        try
-                        {
-                            check?.Invoke(dialog);
-                        }
-                        catch (Exception ex)
-                        {
-                            failed = ex;
-                        }
-                        dialog.DialogResult = answer;
-                        dialog.Close();
-                    }
-                };
-                closer.Start();
-                action();
-            }
-            if (failed != null)
-                throw failed;
-            return seen;
-        }
-
         static bool IsMessageBox(Form dialog) => dialog.GetType().DeclaringType == typeof(MessageBox);
 
         static void WaitFor(Func<bool> condition)
@@ -161,14 +126,14 @@ namespace Valtatro.Tests
         [Fact]
         public void Park_ByButtonAndRowMenu_WritesOneLineThenSaysItIsParked()
         {
-            Assert.Empty(WithDialogs(() => Call("navButtonPark_ElementClick", null, null)));
+            Assert.Empty(Support.WithDialogs(() => Call("navButtonPark_ElementClick", null, null)));
 
             string[] lines = File.ReadAllLines(ParkingFile);
             Assert.Single(lines);
             Assert.StartsWith("ID:##:900|", lines[0]);
             Assert.Contains("|Make:##:BMW|Models:##:X5|", lines[0]);
 
-            List<Form> shown = WithDialogs(() => ChooseFromRowMenu("nbpark"));
+            List<Form> shown = Support.WithDialogs(() => ChooseFromRowMenu("nbpark"));
             Assert.True(IsMessageBox(shown.Single()));
             Assert.Single(File.ReadAllLines(ParkingFile));
         }
@@ -194,10 +159,10 @@ namespace Valtatro.Tests
         [Fact]
         public void DeleteAll_AsksAndClearsOnlyOnYes()
         {
-            Assert.True(IsMessageBox(WithDialogs(() => Call("navButtondeleteAll_ElementClick", null, null), DialogResult.No).Single()));
+            Assert.True(IsMessageBox(Support.WithDialogs(() => Call("navButtondeleteAll_ElementClick", null, null), DialogResult.No).Single()));
             Assert.Equal(3, view.DataRowCount);
 
-            WithDialogs(() => ChooseFromRowMenu("nvdeleteall"), DialogResult.Yes);
+            Support.WithDialogs(() => ChooseFromRowMenu("nvdeleteall"), DialogResult.Yes);
 
             Assert.Empty(AssistantClass.CarList);
             Assert.Empty(AssistantClass.ListOfID);
@@ -236,7 +201,7 @@ namespace Valtatro.Tests
             WaitFor(() => slider.Images.Count == 3);
             slider.CurrentImageIndex = 2;
 
-            List<Form> shown = WithDialogs(() => Call("imageSliderPic_DoubleClick_1", slider, EventArgs.Empty), check: dialog =>
+            List<Form> shown = Support.WithDialogs(() => Call("imageSliderPic_DoubleClick_1", slider, EventArgs.Empty), check: dialog =>
             {
                 ImageSlider large = (ImageSlider)typeof(PictureViewXtraForm).GetField("imageSliderView", Private).GetValue(dialog);
                 Assert.Equal(slider.Images, large.Images);
@@ -252,9 +217,9 @@ namespace Valtatro.Tests
             List<string> texts = new List<string>();
             Action<Form> read = dialog => texts.Add(((RichEditControl)typeof(ContractXtraForm).GetField("richEditControlContract", Private).GetValue(dialog)).Text);
 
-            WithDialogs(() => Call("navButton2_ElementClick", null, null), check: read);
+            Support.WithDialogs(() => Call("navButton2_ElementClick", null, null), check: read);
             view.FocusedRowHandle = 1;
-            WithDialogs(() => ChooseFromRowMenu("nbsendcontract"), check: read);
+            Support.WithDialogs(() => ChooseFromRowMenu("nbsendcontract"), check: read);
 
             Assert.Equal(2, texts.Count);
             Assert.Contains("Marke: BMW", texts[0]);
@@ -284,7 +249,7 @@ namespace Valtatro.Tests
             try
             {
                 SettingsClient.Default.MailUser = string.Empty;
-                List<Form> shown = WithDialogs(() => Get<SimpleButton>("sbAdd").PerformClick());
+                List<Form> shown = Support.WithDialogs(() => Get<SimpleButton>("sbAdd").PerformClick());
                 Assert.True(IsMessageBox(shown.Single()));
                 Assert.Same(Get<GroupControl>("groupControlAdd"), Get<SimpleButton>("sbAdd").Parent);
             }
@@ -365,7 +330,7 @@ namespace Valtatro.Tests
             Assert.True(Size(459, SizingSide.Right).Cancel);
             Assert.False(Size(460, SizingSide.Right).Cancel);
 
-            WithDialogs(() => Call("navButtondeleteAll_ElementClick", null, null), DialogResult.Yes);
+            Support.WithDialogs(() => Call("navButtondeleteAll_ElementClick", null, null), DialogResult.Yes);
             Assert.True(Size(459, SizingSide.Left).Cancel);
             Assert.False(Size(460, SizingSide.Left).Cancel);
         }
