@@ -490,7 +490,7 @@ namespace GalmeTo.Forms.login
 
 
 
-            // The 45-character limit passed to Truncate counts the markup tags as well. Version is
+            // The 45-character limit passed to ReTruncate counts the markup tags as well. Version is
             // always "" here, so the name ends in a space.
             string shortName = "<b><i>" + carDet.Make + " " + carDet.Models + " " + carDet.Version + "</i></b>";
             carDet.Name = Valtatro.Forms.UserControls.XtraUserControlResults.ReTruncate(shortName, 45, "...");
@@ -832,7 +832,13 @@ namespace GalmeTo.Forms.login
             }
             AssistantClass.CarList.Add(carDet);
 
-            //TONE//
+            // The tone as for the other sources: only Alert_00 to Alert_11 play, so "none" in any
+            // letter case and an unknown name play nothing.
+            string tone = Valtatro.SettingsClient.Default.ToneName;
+            if (System.Text.RegularExpressions.Regex.IsMatch(tone, @"^Alert_(0[0-9]|1[01])\z"))
+            {
+                new System.Media.SoundPlayer(Valtatro.Properties.Resources.ResourceManager.GetStream(tone, Valtatro.Properties.Resources.Culture)).Play();
+            }
 
             try
             {
