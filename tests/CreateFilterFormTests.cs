@@ -135,19 +135,14 @@ namespace Valtatro.Tests
             Assert.Equal(new[] { "3er (all)", "318" }, tree.GetAllCheckedNodes().Select(node => Name(tree, node)));
             Assert.Equal(AssistantClass.FilterObj.Equipment.Length, Get<CheckedListBoxControl>(form, "checkedListBoxControlEquipment").CheckedItems.Count);
 
-            Get<ComboBoxEdit>(form, "comboBoxEditMake").SelectedIndex = 1;
+            // The make change is taken through the filter list (FilterListTests); here another field.
             Get<CheckedComboBoxEdit>(form, "checkedComboBoxEditStatus").EditValue = De("status")[2];
             PressAdd(form);
 
             Assert.Same(filter, Assert.Single(filters.Cast<FilterResult>()));
-            Assert.Equal("audi", filter.Make);
-            Assert.Equal("all models", filter.Models);
             Assert.Equal(En("status")[2], filter.Status);
-            Assert.Empty(AssistantClass.DicFilterSubList["bmw"]);
-            Assert.Same(filter, Assert.Single(AssistantClass.DicFilterSubList["audi"]));
             string line = Assert.Single(File.ReadAllLines(FiltersFile));
-            Assert.Contains("|Status:" + En("status")[2] + "|Make:audi|", line);
-            Assert.Contains("|Models:all models|", line);
+            Assert.Contains("|Status:" + En("status")[2] + "|Make:bmw|", line);
         }
 
         [Fact]

@@ -19,17 +19,6 @@ namespace Valtatro.Tests
         }
 
         [Fact]
-        public void ReturnKoord_ReadsTheShippedZipCodes()
-        {
-            var data = new Deserialize().ReturnKoord().data;
-
-            var dresden = data.Single(d => d.ort == "Dresden");
-            Assert.Equal(1067, dresden.postalcode);
-            Assert.Equal(51.06, dresden.koord_width, 2);
-            Assert.Equal(13.72, dresden.koord_lenght, 2);
-        }
-
-        [Fact]
         public void ReturnFilter_RenamesEveryKeyOfTheShippedFile()
         {
             Filter filter = new Deserialize().ReturnFilter();

@@ -83,16 +83,6 @@ namespace Valtatro.Tests
 
         static bool IsMessageBox(Form dialog) => dialog.GetType().DeclaringType == typeof(MessageBox);
 
-        static void WaitFor(Func<bool> condition)
-        {
-            for (int i = 0; i < 100 && !condition(); i++)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(50);
-            }
-            Assert.True(condition());
-        }
-
         string[] PictureUrls(int count)
         {
             return Enumerable.Range(0, count).Select(i =>
@@ -119,7 +109,7 @@ namespace Valtatro.Tests
             Assert.Equal(new object[] { "ABS", "ESP", "Navigationssystem" }, Get<CheckedListBoxControl>("checkedListBoxControlEq").CheckedItems);
             Assert.Equal("Scheckheftgepflegt", Get<MemoEdit>("memoExEditDesc").Text);
             ImageSlider slider = Get<ImageSlider>("imageSliderPic");
-            WaitFor(() => slider.Images.Count == 2);
+            Support.WaitFor(() => slider.Images.Count == 2);
             Assert.Equal(new[] { 40, 41 }, slider.Images.Select(image => image.Width));
         }
 
@@ -183,7 +173,7 @@ namespace Valtatro.Tests
             {
                 SettingsClient.Default.BrowserName = "Default";
                 Call("advBandedGridViewResults_DoubleClick", view, EventArgs.Empty);
-                WaitFor(() => File.Exists(marker));
+                Support.WaitFor(() => File.Exists(marker));
             }
             finally
             {
@@ -198,7 +188,7 @@ namespace Valtatro.Tests
             view.FocusedRowHandle = 1;
             view.FocusedRowHandle = 0;
             ImageSlider slider = Get<ImageSlider>("imageSliderPic");
-            WaitFor(() => slider.Images.Count == 3);
+            Support.WaitFor(() => slider.Images.Count == 3);
             slider.CurrentImageIndex = 2;
 
             List<Form> shown = Support.WithDialogs(() => Call("imageSliderPic_DoubleClick_1", slider, EventArgs.Empty), check: dialog =>

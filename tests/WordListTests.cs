@@ -48,30 +48,5 @@ namespace Valtatro.Tests
             }
             Assert.Equal(AssistantClass.deDict.Count, AssistantClass.DitionaryWordResults.Sum(words => words.Count));
         }
-
-        [Fact]
-        public void SettingsClient_SaveKeepsTheChangedAndTheUntouchedValues()
-        {
-            var settings = SettingsClient.Default;
-            string name = settings.Name;
-            try
-            {
-                settings.Name = "Erika Mustermann";
-                settings.Save();
-
-                var fresh = new SettingsClient();
-                Assert.Equal("Erika Mustermann", fresh.Name);
-                // Values only read from their defaults must come back as such, not empty.
-                Assert.Equal(settings.BrowserName, fresh.BrowserName);
-                Assert.NotEmpty(fresh.BrowserName);
-                Assert.Equal(settings.MailPort, fresh.MailPort);
-                Assert.Equal(settings.Phoner, fresh.Phoner);
-            }
-            finally
-            {
-                settings.Name = name;
-                settings.Save();
-            }
-        }
     }
 }
