@@ -121,6 +121,10 @@ namespace Valtatro.Tests
             Car focused = (Car)cars.Current;
             Invoke(results, "repositoryItemHyperLinkEdit1_OpenLink", new HyperLinkEdit { EditValue = focused.PhoneNumberToString }, new OpenLinkEventArgs(focused.PhoneNumberToString));
             Assert.Contains("," + focused.PhoneNumberToString + ",127.0.0.1,False", Received());
+
+            // A price without a decimal point is sent as it stands.
+            Support.WithDialogs(() => typeof(LoginXtraForm).GetMethod("Websocketclient1_OnDataIn", Private).Invoke(login, new object[] { null, new WsclientDataInEventArgs(Support.Frame("Mobile", FeedTests.MobileAd.Replace("m-1", "m-2").Replace("14500.00", "14500").Replace('\'', '"'))) }));
+            Assert.Equal("BMW,320d Tour,2018,14500,+491711234567,127.0.0.1,False", Received());
         }
 
         [Fact]

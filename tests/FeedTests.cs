@@ -118,6 +118,17 @@ namespace Valtatro.Tests
         }
 
         [Fact]
+        public void AdsWithNoImages_ANullFirstPhoneOrAWholeNumberPrice_AreStillAdded()
+        {
+            Filter("all makes");
+
+            Assert.Equal(0, Receive(Support.Frame("Mobile", MobileAd.Replace("'seats'", "'images':[],'seats'").Replace('\'', '"'))));
+            Assert.Equal(0, Receive(Support.Frame("Mobile", MobileAd.Replace("m-1", "m-2").Replace("14500.00", "14500").Replace('\'', '"'))));
+            Assert.Equal(0, Receive(Support.Frame("Ebay", EbayAd.Replace("[{'number'", "[{'number':null},{'number'").Replace('\'', '"'))));
+            Support.WaitFor(() => AssistantClass.CarList.Count == 3);
+        }
+
+        [Fact]
         public void NewAds_BeyondLimitOfCar_ReplaceTheOldestAndItsId()
         {
             int limit = Properties.Settings.Default.LimitOfCar;
@@ -200,6 +211,9 @@ namespace Valtatro.Tests
             Assert.False(Passes(bmw));
             Filter("all makes", f => f.Models = "a4");
             Assert.True(Passes(audi));
+            // Without an "all makes" list, the make's empty list passes nothing.
+            AssistantClass.DicFilterSubList.Remove("all makes");
+            Assert.False(Passes(bmw));
         }
 
         [Fact]
@@ -231,6 +245,7 @@ namespace Valtatro.Tests
             Assert.True(Passes(Ad<Rootobject>(MobileAd, m => { m.ad.abs = true; m.ad.esp = true; })));
             Assert.True(Passes(Ad<AutoscountRootobject>(AutoscoutAd)));
             Assert.False(Passes(Ad<Rootobject>(MobileAd, m => m.ad.wc = true)));
+            Assert.False(Passes(Ad<Rootobject>(MobileAd, m => m.ad.abs = true)));
             Assert.False(Passes(Ad<RootobjectEbay>(EbayAd)));
             Assert.False(Passes(Ad<AutoscountRootobject>(AutoscoutAd, a => a.ad.condition = "New")));
             Assert.False(Passes(Ad<AutoscountRootobject>(AutoscoutAd, a => a.ad.category = "Convertible")));

@@ -38,8 +38,8 @@ namespace GalmeTo.Forms.login {
                     if (b == true) {
                         lbfilter = AssistantClass.DicFilterSubList[item.ad.make.ToLower()];
                         // A make that has a key but an empty list is treated like a make with no
-                        // list, and the "all makes" list is used instead.
-                        if (lbfilter.Count == 0) {
+                        // list, and the "all makes" list is used instead when there is one.
+                        if (lbfilter.Count == 0 && AssistantClass.DicFilterSubList.ContainsKey("all makes")) {
                             lbfilter = AssistantClass.DicFilterSubList["all makes"];
                         }
                     } else {
@@ -160,7 +160,7 @@ namespace GalmeTo.Forms.login {
                     bool b = AssistantClass.DicFilterSubList.ContainsKey(ebayitem.ad.make.ToLower());
                     if (b == true) {
                         lbfilter = AssistantClass.DicFilterSubList[ebayitem.ad.make.ToLower()];
-                        if (lbfilter.Count == 0) {
+                        if (lbfilter.Count == 0 && AssistantClass.DicFilterSubList.ContainsKey("all makes")) {
                             lbfilter = AssistantClass.DicFilterSubList["all makes"];
                         }
                     } else {
@@ -267,7 +267,7 @@ namespace GalmeTo.Forms.login {
                     bool b = AssistantClass.DicFilterSubList.ContainsKey(autoscoutitem.ad.make.ToLower());
                     if (b == true) {
                         lbfilter = AssistantClass.DicFilterSubList[autoscoutitem.ad.make.ToLower()];
-                        if (lbfilter.Count == 0) {
+                        if (lbfilter.Count == 0 && AssistantClass.DicFilterSubList.ContainsKey("all makes")) {
                             lbfilter = AssistantClass.DicFilterSubList["all makes"];
                         }
                     } else {
@@ -391,9 +391,11 @@ namespace GalmeTo.Forms.login {
                 model = item.ad.price.consumerPriceGross;
 
                 // The first source's price carries a decimal point. Everything from the first "."
-                // on is dropped, so "12500.00" becomes "12500".
+                // on is dropped, so "12500.00" becomes "12500". A whole number stays as it is.
                 int pnt = model.IndexOf(".");
-                model = model.Substring(0, pnt);
+                if (pnt >= 0) {
+                    model = model.Substring(0, pnt);
+                }
             } else if (ebayitem != null) {
                 if (ebayitem.ad.price == null) {
                     return true;
@@ -573,15 +575,14 @@ namespace GalmeTo.Forms.login {
 
                     foreach (var itemm in arrmodel) {
                         foreach (string itemf in arrfilter) {
-                            if (itemm.ToLower() == itemf.ToLower()) {
+                            if (itemm.ToLower() == itemf.ToLower() && !matchecond.Contains(itemf)) {
                                 matchecond.Add(itemf);
                             }
                         }
                     }
 
-                    // Matches are counted, not de-duplicated, so an entry repeated in the listing
-                    // or the filter counts once per occurrence toward this total. Listing
-                    // "ABS,ABS,WC" against filter "ABS,ESP" also reaches 2.
+                    // Each filter entry counts once, however often the listing repeats it, so
+                    // listing "ABS,ABS,WC" against filter "ABS,ESP" reaches only 1.
                     if (matchecond.Count == arrfilter.Length) {
                         return true;
                     } else {
@@ -597,7 +598,9 @@ namespace GalmeTo.Forms.login {
                         }
                     }
 
-                    if (matchecond.Count == arrmodel.Length) {
+                    // The listing must still hold every filter entry, so a listing whose entries
+                    // are only part of the filter's fails.
+                    if (matchecond.Count == arrfilter.Length) {
                         return true;
                     } else {
                         return false;

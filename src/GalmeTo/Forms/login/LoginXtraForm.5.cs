@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -610,7 +611,7 @@ namespace GalmeTo.Forms.login
 
             var PiclistsUrl = new List<string>();
 
-            if (objectdes.ad.images != null)
+            if (objectdes.ad.images != null && objectdes.ad.images.Length > 0)
             {
                 foreach (ImageMobile item in objectdes.ad.images)
                 {
@@ -621,7 +622,7 @@ namespace GalmeTo.Forms.login
                 mycar.imagesListsUrl = PiclistsUrl.ToArray();
 
                 // The first image URL also serves as the main image and its URL. Listings without
-                // images keep MainImage unset.
+                // images, or with an empty image list, keep MainImage unset.
                 mycar.MainImage = GetImageFromPicPath(mycar.imagesListsUrl[0]);
                 mycar.MainImageUrl = mycar.imagesListsUrl[0];
             }
@@ -638,7 +639,7 @@ namespace GalmeTo.Forms.login
             var showname = Valtatro.Forms.UserControls.XtraUserControlResults.ReTruncate(firstpart, 45, "...");
             mycar.Name = "<b><i>" + showname + "</i></b>";
             mycar.NameForShow = mycar.Make + " " + mycar.Models + " " + mycar.Version;
-            mycar.PriceToString = "<b>" + string.Format("{0:n0}", mycar.Price.ToString()) + " EUR</b>";
+            mycar.PriceToString = "<b>" + (decimal.TryParse(mycar.Price, NumberStyles.Number, CultureInfo.InvariantCulture, out decimal shownPrice) ? string.Format("{0:n0}", shownPrice) : mycar.Price) + " EUR</b>";
 
             // Seller details are shown as three lines: phone, distance, then zip code with city.
             mycar.SellerDetails = mycar.PhoneNumberToString + "\r\n" + mycar.Distance + "\r\n" + mycar.Location;
@@ -832,10 +833,9 @@ namespace GalmeTo.Forms.login
                     if (!string.IsNullOrEmpty(selectedcar.Price))
                     {
                         // The price is cut at the first ".", so "12500.00" gives "12500". A price
-                        // without "." makes Substring throw, and the catch below reports it with
-                        // nothing sent.
+                        // without "." is sent as it stands.
                         int indexofpoint = selectedcar.Price.IndexOf(".");
-                        price = selectedcar.Price.Substring(0, indexofpoint);
+                        price = indexofpoint < 0 ? selectedcar.Price : selectedcar.Price.Substring(0, indexofpoint);
                     }
 
                     if (!string.IsNullOrEmpty(selectedcar.FirstRegistration))

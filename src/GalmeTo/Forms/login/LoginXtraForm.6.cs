@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -403,12 +404,13 @@ namespace GalmeTo.Forms.login
             carDet.PhoneNumbers = nums.ToArray();
 
             // Only the first number is kept as PhoneNumberToString. It is what gets dialled and
-            // shown in SellerDetails. With no phones it keeps the Car default.
+            // shown in SellerDetails. With no phones it keeps the Car default, and a null first
+            // number leaves it null.
             foreach (string item in carDet.PhoneNumbers)
             {
 
 
-                carDet.PhoneNumberToString = item.Trim();
+                carDet.PhoneNumberToString = item?.Trim();
                 break;
             }
 
@@ -495,7 +497,7 @@ namespace GalmeTo.Forms.login
             string shortName = "<b><i>" + carDet.Make + " " + carDet.Models + " " + carDet.Version + "</i></b>";
             carDet.Name = Valtatro.Forms.UserControls.XtraUserControlResults.ReTruncate(shortName, 45, "...");
             carDet.NameForShow = carDet.Make + " " + carDet.Models + " " + carDet.Version;
-            carDet.PriceToString = "<b>" + string.Format("{0:n0}", carDet.Price.ToString()) + " EUR</b>";
+            carDet.PriceToString = "<b>" + (decimal.TryParse(carDet.Price, NumberStyles.Number, CultureInfo.InvariantCulture, out decimal shownPrice) ? string.Format("{0:n0}", shownPrice) : carDet.Price) + " EUR</b>";
 
 
             // The seller block has three lines: first phone, distance, location. Empty parts leave
@@ -793,7 +795,7 @@ namespace GalmeTo.Forms.login
             string shortName = "<b><i>" + carDet.Make + " " + carDet.Models + " " + carDet.Version + "</i></b>";
             carDet.Name = Valtatro.Forms.UserControls.XtraUserControlResults.ReTruncate(shortName, 45, "...");
             carDet.NameForShow = carDet.Make + " " + carDet.Models + " " + carDet.Version;
-            carDet.PriceToString = "<b>" + string.Format("{0:n0}", carDet.Price.ToString()) + " EUR</b>";
+            carDet.PriceToString = "<b>" + (decimal.TryParse(carDet.Price, NumberStyles.Number, CultureInfo.InvariantCulture, out decimal shownPrice) ? string.Format("{0:n0}", shownPrice) : carDet.Price) + " EUR</b>";
             carDet.SellerDetails = carDet.PhoneNumberToString + "\r\n" + carDet.Distance + "\r\n" + carDet.Location;
             carDet.Details = GetCarDetailsString(carDet);
             carDet.DateAdded = DateTime.Now;
