@@ -80,6 +80,17 @@ namespace Valtatro.Tests
             Invoke(devices, "gridViewDevices_CellValueChanged", null, new CellValueChangedEventArgs(0, colUse, use));
         }
 
+        /// <summary>The announced device in use, auto-call on and a filter for all makes; returns the window that takes the feed.</summary>
+        LoginXtraForm AutoCallToTheAnnouncedDevice()
+        {
+            Announce("127.0.0.1,Online");
+            Invoke(devices, "nbGetDevice_ElementClick", null, null);
+            Use(true);
+            AssistantClass._isAuto = true;
+            FeedTests.Filter("all makes");
+            return new LoginXtraForm();
+        }
+
         [Fact]
         public void AnAnnouncedDevice_ShowsAfterGetDevice_AndFollowsItsState()
         {
@@ -98,12 +109,7 @@ namespace Valtatro.Tests
         [Fact]
         public void NewAdsWithAutoCall_AndAClickOnTheNumber_SendEachSourcesLineToTheDeviceInUse()
         {
-            Announce("127.0.0.1,Online");
-            Invoke(devices, "nbGetDevice_ElementClick", null, null);
-            Use(true);
-            AssistantClass._isAuto = true;
-            FeedTests.Filter("all makes");
-            LoginXtraForm login = new LoginXtraForm();
+            LoginXtraForm login = AutoCallToTheAnnouncedDevice();
             foreach (var (tag, ad) in new[] { ("Mobile", FeedTests.MobileAd), ("Ebay", FeedTests.EbayAd), ("Autoscout", FeedTests.AutoscoutAd) })
                 typeof(LoginXtraForm).GetMethod("Websocketclient1_OnDataIn", Private).Invoke(login, new object[] { null, new WsclientDataInEventArgs(Support.Frame(tag, ad.Replace('\'', '"'))) });
 
@@ -121,10 +127,25 @@ namespace Valtatro.Tests
             Car focused = (Car)cars.Current;
             Invoke(results, "repositoryItemHyperLinkEdit1_OpenLink", new HyperLinkEdit { EditValue = focused.PhoneNumberToString }, new OpenLinkEventArgs(focused.PhoneNumberToString));
             Assert.Contains("," + focused.PhoneNumberToString + ",127.0.0.1,False", Received());
+        }
 
-            // A price without a decimal point is sent as it stands.
-            Support.WithDialogs(() => typeof(LoginXtraForm).GetMethod("Websocketclient1_OnDataIn", Private).Invoke(login, new object[] { null, new WsclientDataInEventArgs(Support.Frame("Mobile", FeedTests.MobileAd.Replace("m-1", "m-2").Replace("14500.00", "14500").Replace('\'', '"'))) }));
-            Assert.Equal("BMW,320d Tour,2018,14500,+491711234567,127.0.0.1,False", Received());
+        [Fact]
+        public void PricesWithoutADecimalPointOrAComma_AreSentAsTheyStand_ByAutoCallAndByTheResultsGrid()
+        {
+            LoginXtraForm login = AutoCallToTheAnnouncedDevice();
+            foreach (var (tag, ad) in new[] { ("Mobile", FeedTests.MobileAd.Replace("14500.00", "14500")), ("Autoscout", FeedTests.AutoscoutAd.Replace("12,500", "12500")) })
+                Support.WithDialogs(() => typeof(LoginXtraForm).GetMethod("Websocketclient1_OnDataIn", Private).Invoke(login, new object[] { null, new WsclientDataInEventArgs(Support.Frame(tag, ad.Replace('\'', '"'))) }));
+            Support.WaitFor(() => AssistantClass.CarList.Count == 2);
+            XtraUserControlResults results = (XtraUserControlResults)typeof(MainForm).GetField("xtraUserControlResults1", Private).GetValue(main);
+            foreach (Car car in AssistantClass.CarList.ToList())
+                Support.WithDialogs(() => Invoke(results, "call", car.PhoneNumberToString, car));
+
+            string[] lines = { Received(), Received(), Received(), Received() };
+            Assert.Equal(new[] {
+                "Audi,A4 Avant,2018,12500,+4989987654,127.0.0.1,False",
+                "Audi,A4 Avant,2018,12500,+4989987654,127.0.0.1,False",
+                "BMW,320d Tour,2018,14500,+491711234567,127.0.0.1,False",
+                "BMW,320d Tour,2018,14500,+491711234567,127.0.0.1,False" }, lines.OrderBy(l => l));
         }
 
         [Fact]

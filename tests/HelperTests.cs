@@ -51,6 +51,9 @@ namespace Valtatro.Tests
 
             Assert.InRange(double.Parse(km, CultureInfo.CurrentCulture), 98, 103);
             Assert.Equal("", new AssistantClass().DistanceTo("04109", "1067", koords));
+            // One point to itself, where rounding puts the cosine just above 1.
+            List<Koord> one = new List<Koord> { new Koord { ZipCode = "87435", Width = 47.0259, Lenght = 10.3 } };
+            Assert.Equal("0", new AssistantClass().DistanceTo("87435", "87435", one));
         }
 
         [Fact]

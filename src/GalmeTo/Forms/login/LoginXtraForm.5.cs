@@ -852,13 +852,17 @@ namespace GalmeTo.Forms.login
                 }
                 else
                 {
-                    // Here the price is set only when it contains a comma, and the year is read
-                    // only when a price is present.
+                    // Thousands commas are removed from the price, and the year is read only when
+                    // a price is present.
                     if (!string.IsNullOrEmpty(selectedcar.Price))
                     {
                         if (selectedcar.Price.Contains(","))
                         {
                             price = selectedcar.Price.Replace(",", "");
+                        }
+                        else
+                        {
+                            price = selectedcar.Price;
                         }
 
                         if (!string.IsNullOrEmpty(selectedcar.FirstRegistration))
@@ -928,6 +932,7 @@ namespace GalmeTo.Forms.login
                 {
                     System.IO.MemoryStream ms = new System.IO.MemoryStream();
                     stream.CopyTo(ms);
+                    ms.Position = 0;
                     return System.Drawing.Image.FromStream(ms);
                 }
             }

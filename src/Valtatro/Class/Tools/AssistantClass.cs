@@ -106,7 +106,7 @@ namespace Valtatro.Class.Tools
             // other extension use ACE with HDR=NO, so the first row is read as data and the
             // columns are named F1, F2, ...
             if (fileExt.CompareTo(".xls") == 0)
-                conn = @"provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + fileName + ";Extended Properties='Excel 8.0;HRD=Yes;IMEX=1';";
+                conn = @"provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + fileName + ";Extended Properties='Excel 8.0;HDR=Yes;IMEX=1';";
             else
                 conn = @"Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + fileName + ";Extended Properties='Excel 12.0;HDR=NO';"; //for above excel 2007  
             using (OleDbConnection con = new OleDbConnection(conn))
@@ -207,7 +207,8 @@ namespace Valtatro.Class.Tools
                 double num8 = ((3.1415926535897931 * num7) / 180.0);
 
                 double num9 = (Math.Sin(num5) * Math.Sin(num6)) + (Math.Cos(num5) * Math.Cos(num6) * Math.Cos(num8));
-                num9 = Math.Acos(num9);
+                // Rounding can push the cosine of two equal points just above 1.
+                num9 = Math.Acos(Math.Min(num9, 1.0));
                 // Radians to degrees, then 60 nautical miles per degree, then statute miles.
                 // Example: 1° of arc gives 60, then 69.09 mi, then 111.19 km.
                 num9 = (num9 * 180.0) / 3.1415926535897931;

@@ -217,6 +217,7 @@ namespace Valtatro.Forms.UserControls
                             {
                                 MemoryStream ms = new MemoryStream();
                                 streamff.CopyTo(ms, 1024 * 8);
+                                ms.Position = 0;
                                 this.imageSliderPic.Images.Add(System.Drawing.Image.FromStream(ms));
                             }
                             catch
@@ -918,9 +919,10 @@ namespace Valtatro.Forms.UserControls
                     if (!string.IsNullOrEmpty(selectedcar.Price))
                     {
                         // For this exchange, the price is kept up to the first ".", so "25000.00"
-                        // becomes "25000". The registration keeps its first four characters.
+                        // becomes "25000", and a price without "." is kept whole. The registration
+                        // keeps its first four characters.
                         int price_indexof = (selectedcar.Price).IndexOf(".");
-                        m_price = (selectedcar.Price).Substring(0, price_indexof);
+                        m_price = price_indexof < 0 ? selectedcar.Price : (selectedcar.Price).Substring(0, price_indexof);
                     }
                     if (!string.IsNullOrEmpty(selectedcar.FirstRegistration))
                     {
@@ -942,6 +944,10 @@ namespace Valtatro.Forms.UserControls
                         if (selectedcar.Price.Contains(","))
                         {
                             m_price = selectedcar.Price.Replace(",", "");
+                        }
+                        else
+                        {
+                            m_price = selectedcar.Price;
                         }
                         if (!string.IsNullOrEmpty(selectedcar.FirstRegistration))
                         {
