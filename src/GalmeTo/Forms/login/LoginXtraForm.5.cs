@@ -639,7 +639,7 @@ namespace GalmeTo.Forms.login
             var showname = Valtatro.Forms.UserControls.XtraUserControlResults.ReTruncate(firstpart, 45, "...");
             mycar.Name = "<b><i>" + showname + "</i></b>";
             mycar.NameForShow = mycar.Make + " " + mycar.Models + " " + mycar.Version;
-            mycar.PriceToString = "<b>" + (decimal.TryParse(mycar.Price, NumberStyles.Number, CultureInfo.InvariantCulture, out decimal shownPrice) ? string.Format("{0:n0}", shownPrice) : mycar.Price) + " EUR</b>";
+            mycar.PriceToString = "<b>" + GetPriceString(mycar.Price) + " EUR</b>";
 
             // Seller details are shown as three lines: phone, distance, then zip code with city.
             mycar.SellerDetails = mycar.PhoneNumberToString + "\r\n" + mycar.Distance + "\r\n" + mycar.Location;
@@ -940,6 +940,15 @@ namespace GalmeTo.Forms.login
             {
                 return null;
             }
+        }
+
+        /// <summary>
+        /// The price as shown, with thousands grouped in the current culture. A price that is not
+        /// a number, such as an empty one, is shown as it stands.
+        /// </summary>
+        private string GetPriceString(string price)
+        {
+            return decimal.TryParse(price, NumberStyles.Number, CultureInfo.InvariantCulture, out decimal number) ? string.Format("{0:n0}", number) : price;
         }
 
         /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -497,7 +496,7 @@ namespace GalmeTo.Forms.login
             string shortName = "<b><i>" + carDet.Make + " " + carDet.Models + " " + carDet.Version + "</i></b>";
             carDet.Name = Valtatro.Forms.UserControls.XtraUserControlResults.ReTruncate(shortName, 45, "...");
             carDet.NameForShow = carDet.Make + " " + carDet.Models + " " + carDet.Version;
-            carDet.PriceToString = "<b>" + (decimal.TryParse(carDet.Price, NumberStyles.Number, CultureInfo.InvariantCulture, out decimal shownPrice) ? string.Format("{0:n0}", shownPrice) : carDet.Price) + " EUR</b>";
+            carDet.PriceToString = "<b>" + GetPriceString(carDet.Price) + " EUR</b>";
 
 
             // The seller block has three lines: first phone, distance, location. Empty parts leave
@@ -795,7 +794,7 @@ namespace GalmeTo.Forms.login
             string shortName = "<b><i>" + carDet.Make + " " + carDet.Models + " " + carDet.Version + "</i></b>";
             carDet.Name = Valtatro.Forms.UserControls.XtraUserControlResults.ReTruncate(shortName, 45, "...");
             carDet.NameForShow = carDet.Make + " " + carDet.Models + " " + carDet.Version;
-            carDet.PriceToString = "<b>" + (decimal.TryParse(carDet.Price, NumberStyles.Number, CultureInfo.InvariantCulture, out decimal shownPrice) ? string.Format("{0:n0}", shownPrice) : carDet.Price) + " EUR</b>";
+            carDet.PriceToString = "<b>" + GetPriceString(carDet.Price) + " EUR</b>";
             carDet.SellerDetails = carDet.PhoneNumberToString + "\r\n" + carDet.Distance + "\r\n" + carDet.Location;
             carDet.Details = GetCarDetailsString(carDet);
             carDet.DateAdded = DateTime.Now;
