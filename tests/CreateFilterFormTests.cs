@@ -53,7 +53,7 @@ namespace Valtatro.Tests
         static void Click(CreateFilterForm form, TreeListNode node, bool check)
         {
             node.Checked = check;
-            typeof(CreateFilterForm).GetMethod("treeList1_RowClick", BindingFlags.NonPublic | BindingFlags.Instance)
+            typeof(CreateFilterForm).GetMethod("treeListModel_RowClick", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(form, new object[] { Get<TreeList>(form, "treeListModel"), new RowClickEventArgs(node) });
         }
 
@@ -161,7 +161,7 @@ namespace Valtatro.Tests
         }
 
         [Fact]
-        public void GetModelsOne_MakesEachAllGroupTheParentOfTheModelsInIt()
+        public void GetModels_MakesEachAllGroupTheParentOfTheModelsInIt()
         {
             CreateFilterForm form = Open(new CreateFilterForm(new BindingSource()));
 

@@ -399,7 +399,7 @@ namespace Valtatro.Forms.Filter
             this.treeListModel.Size = new System.Drawing.Size(196, 236);
             this.treeListModel.TabIndex = 2;
             this.treeListModel.TreeLevelWidth = 15;
-            this.treeListModel.RowClick += new DevExpress.XtraTreeList.RowClickEventHandler(this.treeList1_RowClick);
+            this.treeListModel.RowClick += new DevExpress.XtraTreeList.RowClickEventHandler(this.treeListModel_RowClick);
             this.treeListModel.NodeChanged += new DevExpress.XtraTreeList.NodeChangedEventHandler(this.treeListModel_NodeChanged);
             // 
             // colName4

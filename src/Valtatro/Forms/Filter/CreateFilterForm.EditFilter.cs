@@ -59,206 +59,206 @@ namespace Valtatro.Forms.Filter
             // leaves a leading space on each label after the first, so the comparison below trims
             // both sides. The English values keep the order of the selection, not the order of the
             // list.
-            var itemsGArboSelected = checkedComboBoxEditStatus.EditValue.ToString().Split(',');
-            var itemsEN = AssistantClass.deDict["status"].Split(',');
+            var itemsSelected = checkedComboBoxEditStatus.EditValue.ToString().Split(',');
+            var itemsDE = AssistantClass.deDict["status"].Split(',');
             List<string> sortedGBItemsStatus = new List<string>();
-            foreach (string item in itemsGArboSelected)
+            foreach (string item in itemsSelected)
             {
                 // The German and English lists are matched by position. A label's index in
                 // deDict[key] picks the entry at the same index in enDict[key]. For example, if
                 // the third German label is selected, the third English entry is stored. Both
                 // lists must therefore keep the same order and length, and every label the control
                 // can show must appear in the German list.
-                var index = Array.FindIndex(itemsEN, row => row.Trim() == item.Trim());
+                var index = Array.FindIndex(itemsDE, row => row.Trim() == item.Trim());
                 var newval = AssistantClass.enDict["status"].Split(',')[index];
                 sortedGBItemsStatus.Add(newval);
             }
 
-            var itemsGArboSelectedCategory = checkedComboBoxEditCategory.EditValue.ToString().Split(',');
-            var itemsENCategory = AssistantClass.deDict["category"].Split(',');
+            var itemsSelectedCategory = checkedComboBoxEditCategory.EditValue.ToString().Split(',');
+            var itemsDECategory = AssistantClass.deDict["category"].Split(',');
             List<string> sortedGBItemsCategory = new List<string>();
-            foreach (string item in itemsGArboSelectedCategory)
+            foreach (string item in itemsSelectedCategory)
             {
-                var index = Array.FindIndex(itemsENCategory, row => row.Trim() == item.Trim());
+                var index = Array.FindIndex(itemsDECategory, row => row.Trim() == item.Trim());
                 var newval = AssistantClass.enDict["category"].Split(',')[index];
                 
                 sortedGBItemsCategory.Add(newval);
             }
 
-            var itemsGArboSelectedGearboxes = checkedComboBoxEditTransmissionType.EditValue.ToString().Split(',');
-            var itemsENGearboxes = AssistantClass.deDict["gearboxes"].Split(',');
+            var itemsSelectedGearboxes = checkedComboBoxEditTransmissionType.EditValue.ToString().Split(',');
+            var itemsDEGearboxes = AssistantClass.deDict["gearboxes"].Split(',');
             List<string> sortedGBItemsGearboxes = new List<string>();
-            foreach (string item in itemsGArboSelectedGearboxes)
+            foreach (string item in itemsSelectedGearboxes)
             {
-                var index = Array.FindIndex(itemsENGearboxes, row => row.Trim() == item.Trim());
+                var index = Array.FindIndex(itemsDEGearboxes, row => row.Trim() == item.Trim());
                 var newval = AssistantClass.enDict["gearboxes"].Split(',')[index];
                 sortedGBItemsGearboxes.Add(newval);
             }
 
-            var itemsGArboSelectedFuel = checkedComboBoxEditFuelType.EditValue.ToString().Split(',');
+            var itemsSelectedFuel = checkedComboBoxEditFuelType.EditValue.ToString().Split(',');
             // The dictionary key here is "Fuel" with a capital F. Lookups are by exact key, so it
             // must match the entry in both dictionaries.
-            var itemsENFuel = AssistantClass.deDict["Fuel"].Split(',');
+            var itemsDEFuel = AssistantClass.deDict["Fuel"].Split(',');
             List<string> sortedGBItemsFuel = new List<string>();
-            foreach (string item in itemsGArboSelectedFuel)
+            foreach (string item in itemsSelectedFuel)
             {
-                var index = Array.FindIndex(itemsENFuel, row => row.Trim() == item.Trim());
+                var index = Array.FindIndex(itemsDEFuel, row => row.Trim() == item.Trim());
                 var newval = AssistantClass.enDict["Fuel"].Split(',')[index];
                 sortedGBItemsFuel.Add(newval);
             }
 
-            var itemsGArboSelectedColors = checkedComboBoxEditColor.EditValue.ToString().Split(',');
-            var itemsENColors = AssistantClass.deDict["colors"].Split(',');
+            var itemsSelectedColors = checkedComboBoxEditColor.EditValue.ToString().Split(',');
+            var itemsDEColors = AssistantClass.deDict["colors"].Split(',');
             List<string> sortedGBItemsColors = new List<string>();
-            foreach (string item in itemsGArboSelectedColors)
+            foreach (string item in itemsSelectedColors)
             {
-                var index = Array.FindIndex(itemsENColors, row => row.Trim() == item.Trim());
+                var index = Array.FindIndex(itemsDEColors, row => row.Trim() == item.Trim());
                 var newval = AssistantClass.enDict["colors"].Split(',')[index];
                 sortedGBItemsColors.Add(newval);
             }
 
-            var itemsGArboSelectedAirConditioning = checkedComboBoxEditAirConditioning.EditValue.ToString().Split(',');
-            var itemsENAirConditioning = AssistantClass.deDict["airconditioning"].Split(',');
+            var itemsSelectedAirConditioning = checkedComboBoxEditAirConditioning.EditValue.ToString().Split(',');
+            var itemsDEAirConditioning = AssistantClass.deDict["airconditioning"].Split(',');
             List<string> sortedGBItemsAirConditioning = new List<string>();
-            foreach (string item in itemsGArboSelectedAirConditioning)
+            foreach (string item in itemsSelectedAirConditioning)
             {
-                var index = Array.FindIndex(itemsENAirConditioning, row => row.Trim() == item.Trim());
+                var index = Array.FindIndex(itemsDEAirConditioning, row => row.Trim() == item.Trim());
                 var newval = AssistantClass.enDict["airconditioning"].Split(',')[index];
                 sortedGBItemsAirConditioning.Add(newval);
             }
 
             // Single-choice combos go through the same split. One selected label gives a
             // one-element array and one English value.
-            var itemsGArboSelectedEmissionClass = comboBoxEditEmissionClass.EditValue.ToString().Split(',');
-            var itemsENEmissionClass = AssistantClass.deDict["emissionclass"].Split(',');
+            var itemsSelectedEmissionClass = comboBoxEditEmissionClass.EditValue.ToString().Split(',');
+            var itemsDEEmissionClass = AssistantClass.deDict["emissionclass"].Split(',');
             List<string> sortedGBItemsEmissionClass = new List<string>();
-            foreach (string item in itemsGArboSelectedEmissionClass)
+            foreach (string item in itemsSelectedEmissionClass)
             {
-                var index = Array.FindIndex(itemsENEmissionClass, row => row.Trim() == item.Trim());
+                var index = Array.FindIndex(itemsDEEmissionClass, row => row.Trim() == item.Trim());
                 var newval = AssistantClass.enDict["emissionclass"].Split(',')[index];
                 sortedGBItemsEmissionClass.Add(newval);
             }
 
-            var itemsGArboSelectedvehicleclass = comboBoxEditVehicleClass.EditValue.ToString().Split(',');
-            var itemsENvehicleclass = AssistantClass.deDict["vehicleclass"].Split(',');
+            var itemsSelectedvehicleclass = comboBoxEditVehicleClass.EditValue.ToString().Split(',');
+            var itemsDEvehicleclass = AssistantClass.deDict["vehicleclass"].Split(',');
             List<string> sortedGBItemsvehicleclass = new List<string>();
-            foreach (string item in itemsGArboSelectedvehicleclass)
+            foreach (string item in itemsSelectedvehicleclass)
             {
-                var index = Array.FindIndex(itemsENvehicleclass, row => row.Trim() == item.Trim());
+                var index = Array.FindIndex(itemsDEvehicleclass, row => row.Trim() == item.Trim());
                 var newval = AssistantClass.enDict["vehicleclass"].Split(',')[index];
                 sortedGBItemsvehicleclass.Add(newval);
             }
 
-            var itemsGArboSelectedEmissionsSticker = comboBoxEditEmissionsSticker.EditValue.ToString().Split(',');
-            var itemsENEmissionsSticker = AssistantClass.deDict["emissionstickers"].Split(',');
+            var itemsSelectedEmissionsSticker = comboBoxEditEmissionsSticker.EditValue.ToString().Split(',');
+            var itemsDEEmissionsSticker = AssistantClass.deDict["emissionstickers"].Split(',');
             List<string> sortedGBItemsEmissionsSticker = new List<string>();
-            foreach (string item in itemsGArboSelectedEmissionsSticker)
+            foreach (string item in itemsSelectedEmissionsSticker)
             {
-                var index = Array.FindIndex(itemsENEmissionsSticker, row => row.Trim() == item.Trim());
+                var index = Array.FindIndex(itemsDEEmissionsSticker, row => row.Trim() == item.Trim());
                 var newval = AssistantClass.enDict["emissionstickers"].Split(',')[index];
 
                 sortedGBItemsEmissionsSticker.Add(newval);
             }
 
-            var itemsGArboSelectedInteriorColor = checkedComboBoxEditInteriorColor.EditValue.ToString().Split(',');
-            var itemsENInteriorColor = AssistantClass.deDict["interiorcolor"].Split(',');
+            var itemsSelectedInteriorColor = checkedComboBoxEditInteriorColor.EditValue.ToString().Split(',');
+            var itemsDEInteriorColor = AssistantClass.deDict["interiorcolor"].Split(',');
             List<string> sortedGBItemsInteriorColor = new List<string>();
-            foreach (string item in itemsGArboSelectedInteriorColor)
+            foreach (string item in itemsSelectedInteriorColor)
             {
-                var index = Array.FindIndex(itemsENInteriorColor, row => row.Trim() == item.Trim());
+                var index = Array.FindIndex(itemsDEInteriorColor, row => row.Trim() == item.Trim());
                 var newval = AssistantClass.enDict["interiorcolor"].Split(',')[index];
                 sortedGBItemsInteriorColor.Add(newval);
             }
 
-            var itemsGArboSelectedInteriorMaterial = checkedComboBoxEditInteriorMaterial.EditValue.ToString().Split(',');
-            var itemsENInteriorMaterial = AssistantClass.deDict["interiormaterial"].Split(',');
+            var itemsSelectedInteriorMaterial = checkedComboBoxEditInteriorMaterial.EditValue.ToString().Split(',');
+            var itemsDEInteriorMaterial = AssistantClass.deDict["interiormaterial"].Split(',');
             List<string> sortedGBItemsInteriorMaterial = new List<string>();
-            foreach (string item in itemsGArboSelectedInteriorMaterial)
+            foreach (string item in itemsSelectedInteriorMaterial)
             {
-                var index = Array.FindIndex(itemsENInteriorMaterial, row => row.Trim() == item.Trim());
+                var index = Array.FindIndex(itemsDEInteriorMaterial, row => row.Trim() == item.Trim());
                 var newval = AssistantClass.enDict["interiormaterial"].Split(',')[index];
                 sortedGBItemsInteriorMaterial.Add(newval);
             }
 
-            var itemsGArboSelectedGeneralInspectionat = comboBoxEditGeneralInspectionat.EditValue.ToString().Split(',');
-            var itemsENGeneralInspectionat = AssistantClass.deDict["generalinspection"].Split(',');
+            var itemsSelectedGeneralInspectionat = comboBoxEditGeneralInspectionat.EditValue.ToString().Split(',');
+            var itemsDEGeneralInspectionat = AssistantClass.deDict["generalinspection"].Split(',');
             List<string> sortedGBItemsGeneralInspectionat = new List<string>();
-            foreach (string item in itemsGArboSelectedGeneralInspectionat)
+            foreach (string item in itemsSelectedGeneralInspectionat)
             {
-                var index = Array.FindIndex(itemsENGeneralInspectionat, row => row.Trim() == item.Trim());
+                var index = Array.FindIndex(itemsDEGeneralInspectionat, row => row.Trim() == item.Trim());
                 var newval = AssistantClass.enDict["generalinspection"].Split(',')[index];
                 sortedGBItemsGeneralInspectionat.Add(newval);
             }
 
-            var itemsGArboSelectedDamagedVehicules = comboBoxEditDamagedVehicules.EditValue.ToString().Split(',');
-            var itemsENDamagedVehicules = AssistantClass.deDict["damagedvehicules"].Split(',');
+            var itemsSelectedDamagedVehicules = comboBoxEditDamagedVehicules.EditValue.ToString().Split(',');
+            var itemsDEDamagedVehicules = AssistantClass.deDict["damagedvehicules"].Split(',');
             List<string> sortedGBItemsDamagedVehicules = new List<string>();
-            foreach (string item in itemsGArboSelectedDamagedVehicules)
+            foreach (string item in itemsSelectedDamagedVehicules)
             {
-                var index = Array.FindIndex(itemsENDamagedVehicules, row => row.Trim() == item.Trim());
+                var index = Array.FindIndex(itemsDEDamagedVehicules, row => row.Trim() == item.Trim());
                 var newval = AssistantClass.enDict["damagedvehicules"].Split(',')[index];
                 sortedGBItemsDamagedVehicules.Add(newval);
             }
 
-            var itemsGArboSelectedVendor = checkedComboBoxEditVendor.EditValue.ToString().Split(',');
-            var itemsENVendor = AssistantClass.deDict["vendor"].Split(',');
+            var itemsSelectedVendor = checkedComboBoxEditVendor.EditValue.ToString().Split(',');
+            var itemsDEVendor = AssistantClass.deDict["vendor"].Split(',');
             List<string> sortedGBItemsVendor = new List<string>();
-            foreach (string item in itemsGArboSelectedVendor)
+            foreach (string item in itemsSelectedVendor)
             {
-                var index = Array.FindIndex(itemsENVendor, row => row.Trim() == item.Trim());
+                var index = Array.FindIndex(itemsDEVendor, row => row.Trim() == item.Trim());
                 var newval = AssistantClass.enDict["vendor"].Split(',')[index];
                 sortedGBItemsVendor.Add(newval);
             }
 
-            var itemsGArboSelectedRegulate = checkedComboBoxEditRegulate.EditValue.ToString().Split(',');
-            var itemsENRegulate = AssistantClass.deDict["rule"].Split(',');
+            var itemsSelectedRegulate = checkedComboBoxEditRegulate.EditValue.ToString().Split(',');
+            var itemsDERegulate = AssistantClass.deDict["rule"].Split(',');
             List<string> sortedGBItemsRegulate = new List<string>();
-            foreach (string item in itemsGArboSelectedRegulate)
+            foreach (string item in itemsSelectedRegulate)
             {
-                var index = Array.FindIndex(itemsENRegulate, row => row.Trim() == item.Trim());
+                var index = Array.FindIndex(itemsDERegulate, row => row.Trim() == item.Trim());
                 var newval = AssistantClass.enDict["rule"].Split(',')[index];
                 sortedGBItemsRegulate.Add(newval);
             }
 
-            var itemsGArboSelectedAdsType = checkedComboBoxEditAdsType.EditValue.ToString().Split(',');
-            var itemsENAdsType = AssistantClass.deDict["ads"].Split(',');
+            var itemsSelectedAdsType = checkedComboBoxEditAdsType.EditValue.ToString().Split(',');
+            var itemsDEAdsType = AssistantClass.deDict["ads"].Split(',');
             List<string> sortedGBItemsAdsType = new List<string>();
-            foreach (string item in itemsGArboSelectedAdsType)
+            foreach (string item in itemsSelectedAdsType)
             {
-                var index = Array.FindIndex(itemsENAdsType, row => row.Trim() == item.Trim());
+                var index = Array.FindIndex(itemsDEAdsType, row => row.Trim() == item.Trim());
                 var newval = AssistantClass.enDict["ads"].Split(',')[index];
                 sortedGBItemsAdsType.Add(newval);
             }
 
-            var itemsGArboSelectedExchange = checkedComboBoxEditExchange.EditValue.ToString().Split(',');
-            var itemsENExchange = AssistantClass.deDict["exchange"].Split(',');
+            var itemsSelectedExchange = checkedComboBoxEditExchange.EditValue.ToString().Split(',');
+            var itemsDEExchange = AssistantClass.deDict["exchange"].Split(',');
             List<string> sortedGBItemsExchange = new List<string>();
-            foreach (string item in itemsGArboSelectedExchange)
+            foreach (string item in itemsSelectedExchange)
             {
-                var index = Array.FindIndex(itemsENExchange, row => row.Trim() == item.Trim());
+                var index = Array.FindIndex(itemsDEExchange, row => row.Trim() == item.Trim());
                 var newval = AssistantClass.enDict["exchange"].Split(',')[index];
                 sortedGBItemsExchange.Add(newval);
             }
 
-            var itemsGArboSelectedDoors = comboBoxEditDoors.EditValue.ToString().Split(',');
-            var itemsENDoors = AssistantClass.deDict["door"].Split(',');
+            var itemsSelectedDoors = comboBoxEditDoors.EditValue.ToString().Split(',');
+            var itemsDEDoors = AssistantClass.deDict["door"].Split(',');
             List<string> sortedGBItemsDoors = new List<string>();
-            foreach (string item in itemsGArboSelectedDoors)
+            foreach (string item in itemsSelectedDoors)
             {
-                var index = Array.FindIndex(itemsENDoors, row => row.Trim() == item.Trim());
+                var index = Array.FindIndex(itemsDEDoors, row => row.Trim() == item.Trim());
                 var newval = AssistantClass.enDict["door"].Split(',')[index];
                 sortedGBItemsDoors.Add(newval);
             }
             // The dictionary key keeps the spelling "prevoiusowner". The key must match the one
             // used in deDict and enDict exactly.
-            var itemsGArboSelectedPrevoiusOwner = comboBoxEditPreviousOwner.EditValue.ToString().Split(',');
-            var itemsENPrevoiusOwner = AssistantClass.deDict["prevoiusowner"].Split(',');
-            List<string> sortedGBItemsPrevoiusOwner = new List<string>();
-            foreach (string item in itemsGArboSelectedPrevoiusOwner)
+            var itemsSelectedPreviousOwner = comboBoxEditPreviousOwner.EditValue.ToString().Split(',');
+            var itemsDEPreviousOwner = AssistantClass.deDict["prevoiusowner"].Split(',');
+            List<string> sortedGBItemsPreviousOwner = new List<string>();
+            foreach (string item in itemsSelectedPreviousOwner)
             {
-                var index = Array.FindIndex(itemsENPrevoiusOwner, row => row.Trim() == item.Trim());
+                var index = Array.FindIndex(itemsDEPreviousOwner, row => row.Trim() == item.Trim());
                 var newval = AssistantClass.enDict["prevoiusowner"].Split(',')[index];
-                sortedGBItemsPrevoiusOwner.Add(newval);
+                sortedGBItemsPreviousOwner.Add(newval);
             }
 
             filterResult.Status = string.Join(",", sortedGBItemsStatus);
@@ -289,7 +289,7 @@ namespace Valtatro.Forms.Filter
             filterResult.NumberOfDoors = string.Join(",", sortedGBItemsDoors);
             filterResult.SeatsFrom = (string)comboBoxEditSeatsFrom.EditValue;
             filterResult.SeatsTo = (string)comboBoxEditSeatsTo.EditValue;
-            filterResult.PreviousOwners = string.Join(",", sortedGBItemsPrevoiusOwner);
+            filterResult.PreviousOwners = string.Join(",", sortedGBItemsPreviousOwner);
             filterResult.InteriorColor = string.Join(",", sortedGBItemsInteriorColor);
             filterResult.InteriorMaterial = string.Join(",", sortedGBItemsInteriorMaterial);
             filterResult.DamagedVehicules = string.Join(",", sortedGBItemsDamagedVehicules);
@@ -339,7 +339,7 @@ namespace Valtatro.Forms.Filter
 
         private void EditFilterFromDictionary(FilterResult filterResult)
         {
-            List<FilterResult> li = new List<FilterResult>();
+            List<FilterResult> oldMakeFilters = new List<FilterResult>();
             // The per-make lists only change when the make differs from AssistantClass.OldMake.
             // The filter is moved from the old make's list to the new make's list. When the make
             // is unchanged, the dictionary is not touched.
@@ -349,23 +349,23 @@ namespace Valtatro.Forms.Filter
                 // The list is taken from the dictionary by reference, so Remove changes the stored
                 // list directly. The old make's key is lowercased to match how keys are added
                 // below.
-                li = AssistantClass.DicFilterSubList[AssistantClass.OldMake.ToLower()];
-                li.Remove(filterResult);
+                oldMakeFilters = AssistantClass.DicFilterSubList[AssistantClass.OldMake.ToLower()];
+                oldMakeFilters.Remove(filterResult);
                 #endregion
 
                 #region New Make Filter
-                List<FilterResult> lii = new List<FilterResult>();
+                List<FilterResult> newMakeFilters = new List<FilterResult>();
                 // The new make's list is appended to if it exists. Otherwise it is created holding
                 // only this filter.
                 if (AssistantClass.DicFilterSubList.ContainsKey(filterResult.Make.ToLower()))
                 {
-                    lii = AssistantClass.DicFilterSubList[filterResult.Make.ToLower()];
-                    lii.Add(filterResult);
+                    newMakeFilters = AssistantClass.DicFilterSubList[filterResult.Make.ToLower()];
+                    newMakeFilters.Add(filterResult);
                 }
                 else
                 {
-                    lii.Add(filterResult);
-                    AssistantClass.DicFilterSubList.Add(filterResult.Make.ToLower(), lii);
+                    newMakeFilters.Add(filterResult);
+                    AssistantClass.DicFilterSubList.Add(filterResult.Make.ToLower(), newMakeFilters);
                 }
                 #endregion
             }

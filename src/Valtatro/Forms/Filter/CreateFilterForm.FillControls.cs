@@ -16,7 +16,7 @@ namespace Valtatro.Forms.Filter
         void FillControls()
         {
             modellist = AssistantClass.FilterObj.models;
-            // GetModelsOne looks up models by the make lowercased, so the keys must be lowercased
+            // GetModels looks up models by the make lowercased, so the keys must be lowercased
             // here. Without this, a make stored with capitals would throw KeyNotFoundException on
             // lookup.
             modellist = AssistantClass.ConvertKeysToLowerCase(modellist);
@@ -91,7 +91,7 @@ namespace Valtatro.Forms.Filter
                     // Clears the previous make's model text before the tree is rebuilt for the new
                     // make.
                     popupContainerEditModel.EditValue = String.Empty;
-                    GetModelsOne();
+                    GetModels();
                     if (treeListModel.Nodes.Count > 0)
                     {
                         // The first node is checked only when nothing is checked yet. This gives a
@@ -106,7 +106,7 @@ namespace Valtatro.Forms.Filter
                 }
             }
         }
-        private void GetModelsOne()
+        private void GetModels()
         {
             bindingSourceModel.DataSource = null;
             // The comparison ignores case. For "all makes" the model choice and manual entry are
@@ -196,7 +196,7 @@ namespace Valtatro.Forms.Filter
         /// Keeps the check states of parents and children in step. Checking a group checks all its
         /// children. Checking a child also checks its group.
         /// </summary>
-        private void treeList1_RowClick(object sender, RowClickEventArgs e)
+        private void treeListModel_RowClick(object sender, RowClickEventArgs e)
         {
             if (e.Node.Checked)
             {
@@ -292,7 +292,7 @@ namespace Valtatro.Forms.Filter
                 // first node, unlike the make change handler.
                 if (comboBoxEditMake.EditValue != null)
                 {
-                    GetModelsOne();
+                    GetModels();
                     if (treeListModel.Nodes.Count > 0)
                     {
                         treeListModel.Nodes[0].CheckState = CheckState.Checked;

@@ -53,27 +53,27 @@ namespace Valtatro.Forms.Filter
             }
             else
             {
-                string Type = string.Empty;
-                string Acesorii = string.Empty;
-                string Cutii = string.Empty;
+                string noRule = string.Empty;
+                string withPhone = string.Empty;
+                string withoutPhone = string.Empty;
 
-                Type = checkedComboBoxEditRegulate.Properties.Items[0].Value.ToString();
-                Acesorii = checkedComboBoxEditRegulate.Properties.Items[2].Value.ToString();
-                Cutii = checkedComboBoxEditRegulate.Properties.Items[3].Value.ToString();
+                noRule = checkedComboBoxEditRegulate.Properties.Items[0].Value.ToString();
+                withPhone = checkedComboBoxEditRegulate.Properties.Items[2].Value.ToString();
+                withoutPhone = checkedComboBoxEditRegulate.Properties.Items[3].Value.ToString();
 
                 string[] words = checkedComboBoxEditRegulate.EditValue.ToString().Split(',');
 
                 if (words.Length > 1)
                 {
-                    if (checkedComboBoxEditRegulate.EditValue.ToString().ToLower().Contains(Type.ToLower()))
+                    if (checkedComboBoxEditRegulate.EditValue.ToString().ToLower().Contains(noRule.ToLower()))
                     {
                         checkedComboBoxEditRegulate.Properties.Items[0].CheckState = CheckState.Unchecked;
                     }
-                    if (checkedComboBoxEditRegulate.EditValue.ToString().ToLower().Contains(Acesorii.ToLower()))
+                    if (checkedComboBoxEditRegulate.EditValue.ToString().ToLower().Contains(withPhone.ToLower()))
                     {
                         checkedComboBoxEditRegulate.Properties.Items[3].CheckState = CheckState.Unchecked;
                     }
-                    if (checkedComboBoxEditRegulate.EditValue.ToString().ToLower().Contains(Cutii.ToLower()))
+                    if (checkedComboBoxEditRegulate.EditValue.ToString().ToLower().Contains(withoutPhone.ToLower()))
                     {
                         checkedComboBoxEditRegulate.Properties.Items[2].CheckState = CheckState.Unchecked;
                     }
