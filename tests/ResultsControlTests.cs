@@ -191,7 +191,7 @@ namespace Valtatro.Tests
             Support.WaitFor(() => slider.Images.Count == 3);
             slider.CurrentImageIndex = 2;
 
-            List<Form> shown = Support.WithDialogs(() => Call("imageSliderPic_DoubleClick_1", slider, EventArgs.Empty), check: dialog =>
+            List<Form> shown = Support.WithDialogs(() => Call("imageSliderPic_DoubleClick", slider, EventArgs.Empty), check: dialog =>
             {
                 ImageSlider large = (ImageSlider)typeof(PictureViewXtraForm).GetField("imageSliderView", Private).GetValue(dialog);
                 Assert.Equal(slider.Images, large.Images);
@@ -207,7 +207,7 @@ namespace Valtatro.Tests
             List<string> texts = new List<string>();
             Action<Form> read = dialog => texts.Add(((RichEditControl)typeof(ContractXtraForm).GetField("richEditControlContract", Private).GetValue(dialog)).Text);
 
-            Support.WithDialogs(() => Call("navButton2_ElementClick", null, null), check: read);
+            Support.WithDialogs(() => Call("nbsendcontract_ElementClick", null, null), check: read);
             view.FocusedRowHandle = 1;
             Support.WithDialogs(() => ChooseFromRowMenu("nbsendcontract"), check: read);
 

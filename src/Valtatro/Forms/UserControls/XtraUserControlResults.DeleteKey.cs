@@ -20,20 +20,20 @@ namespace Valtatro.Forms.UserControls
                     {
                         // Read the car before DeleteRow, because deleting moves focus and
                         // GetFocusedRow would then return another row.
-                        var f = (Car)advBandedGridViewResults.GetFocusedRow();
-                        if (AssistantClass.ListOfID.Contains(f.ID.ToString()))
+                        var car = (Car)advBandedGridViewResults.GetFocusedRow();
+                        if (AssistantClass.ListOfID.Contains(car.ID.ToString()))
                         {
-                            AssistantClass.ListOfID.Remove(f.ID.ToString());
+                            AssistantClass.ListOfID.Remove(car.ID.ToString());
                         }
                         advBandedGridViewResults.DeleteRow(advBandedGridViewResults.FocusedRowHandle);
-                        AssistantClass.CarList.Remove(f);
+                        AssistantClass.CarList.Remove(car);
 
                         advBandedGridViewResults.RefreshData();
 
                         // Calls the focus handler directly, previous handle 1 and new handle 0, so
                         // the detail view reloads after deletion.
-                        var EventArgsRowHandle = new FocusedRowChangedEventArgs(1, 0);
-                        advBandedGridViewResults_FocusedRowChanged(advBandedGridViewResults, EventArgsRowHandle);
+                        var args = new FocusedRowChangedEventArgs(1, 0);
+                        advBandedGridViewResults_FocusedRowChanged(advBandedGridViewResults, args);
 
                         // Runs after that handler so an empty grid ends with cleared detail
                         // fields.

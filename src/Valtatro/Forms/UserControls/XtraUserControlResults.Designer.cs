@@ -261,7 +261,7 @@ namespace Valtatro.Forms.UserControls
             this.nbsendcontract.Caption = "Car Contract";
             this.nbsendcontract.ImageOptions.Image = global::Valtatro.Properties.Resources.contractcarnew;
             this.nbsendcontract.Name = "nbsendcontract";
-            this.nbsendcontract.ElementClick += new DevExpress.XtraBars.Navigation.NavElementClickEventHandler(this.navButton2_ElementClick);
+            this.nbsendcontract.ElementClick += new DevExpress.XtraBars.Navigation.NavElementClickEventHandler(this.nbsendcontract_ElementClick);
             // 
             // nbDeleteCar
             // 
@@ -317,7 +317,7 @@ namespace Valtatro.Forms.UserControls
             this.navButton2.Caption = "navButton2";
             this.navButton2.Name = "navButton2";
             this.navButton2.Visible = false;
-            this.navButton2.ElementClick += new DevExpress.XtraBars.Navigation.NavElementClickEventHandler(this.navButton2_ElementClick_1);
+            this.navButton2.ElementClick += new DevExpress.XtraBars.Navigation.NavElementClickEventHandler(this.navButton2_ElementClick);
             // 
             // carBindingSource
             // 
@@ -975,7 +975,7 @@ namespace Valtatro.Forms.UserControls
             this.rowInteriorColor});
             this.vGridControl1.Size = new System.Drawing.Size(339, 344);
             this.vGridControl1.TabIndex = 26;
-            this.vGridControl1.RecordCellStyle += new DevExpress.XtraVerticalGrid.Events.GetCustomRowCellStyleEventHandler(this.vGridControl1_RecordCellStyle_1);
+            this.vGridControl1.RecordCellStyle += new DevExpress.XtraVerticalGrid.Events.GetCustomRowCellStyleEventHandler(this.vGridControl1_RecordCellStyle);
             // 
             // carBindingSource1
             // 
@@ -1117,7 +1117,7 @@ namespace Valtatro.Forms.UserControls
             this.imageSliderPic.StyleController = this.layoutControlDetail;
             this.imageSliderPic.TabIndex = 25;
             this.imageSliderPic.Text = "imageSlider1";
-            this.imageSliderPic.DoubleClick += new System.EventHandler(this.imageSliderPic_DoubleClick_1);
+            this.imageSliderPic.DoubleClick += new System.EventHandler(this.imageSliderPic_DoubleClick);
             // 
             // pictureEditExchange
             // 

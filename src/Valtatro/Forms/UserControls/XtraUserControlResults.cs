@@ -35,9 +35,9 @@ namespace Valtatro.Forms.UserControls
     public partial class XtraUserControlResults : XtraUserControl
     {
         /// <summary>
-        /// The lock GetImageFromPicPath2 takes, so the pictures download one at a time.
+        /// The lock AddImageFromPicPath takes, so the pictures download one at a time.
         /// </summary>
-        private readonly object Identity = new object();
+        private readonly object pictureLock = new object();
 
         /// <summary>
         /// The folder of the program, beside the assembly; it holds Files/.
@@ -143,7 +143,7 @@ namespace Valtatro.Forms.UserControls
             string[] urls = car?.imagesListsUrl ?? new string[0];
             System.Threading.Tasks.Task.Run(() =>
             {
-                lock (Identity)
+                lock (pictureLock)
                 {
                     // A download for the car shown before may have ended while this waited.
                     if (shownCar == car)
@@ -153,13 +153,13 @@ namespace Valtatro.Forms.UserControls
                 }
                 foreach (string url in urls)
                 {
-                    lock (Identity)
+                    lock (pictureLock)
                     {
                         if (shownCar != car)
                         {
                             return;
                         }
-                        GetImageFromPicPath2(url);
+                        AddImageFromPicPath(url);
                     }
                 }
             });
@@ -199,24 +199,24 @@ namespace Valtatro.Forms.UserControls
         #region Pic Path
         /// <summary>
         /// Downloads one picture and appends it to the photo slider. Callers locking the same
-        /// Identity object run one download at a time. Any network or image error is swallowed, so
+        /// pictureLock object run one download at a time. Any network or image error is swallowed, so
         /// a failed URL leaves the slider unchanged.
         /// </summary>
-        public void GetImageFromPicPath2(string strUrl)
+        public void AddImageFromPicPath(string strUrl)
         {
-            lock (Identity)
+            lock (pictureLock)
             {
                 try
                 {
                     System.Net.WebRequest wrGetURL = System.Net.WebRequest.Create(strUrl);
                     using (System.Net.WebResponse webresponse = wrGetURL.GetResponse())
                     {
-                        using (Stream streamff = webresponse.GetResponseStream())
+                        using (Stream stream = webresponse.GetResponseStream())
                         {
                             try
                             {
                                 MemoryStream ms = new MemoryStream();
-                                streamff.CopyTo(ms, 1024 * 8);
+                                stream.CopyTo(ms, 1024 * 8);
                                 ms.Position = 0;
                                 this.imageSliderPic.Images.Add(System.Drawing.Image.FromStream(ms));
                             }
@@ -280,11 +280,11 @@ namespace Valtatro.Forms.UserControls
                 // property that comes first with indicator 0 starts the line without a leading
                 // "|".
                 int indicator = 0;
-                Type typeOfHero = row.GetType();
-                string stacount = string.Empty;
+                Type carType = row.GetType();
+                string parkingLine = string.Empty;
                 int im = 0;
                 int ph = 0;
-                foreach (System.Reflection.PropertyInfo prop_info in typeOfHero.GetProperties())
+                foreach (System.Reflection.PropertyInfo prop_info in carType.GetProperties())
                 {
                     if (prop_info.GetValue(row, null) != null)
                     {
@@ -300,11 +300,11 @@ namespace Valtatro.Forms.UserControls
                                     {
                                         if (im == 0)
                                         {
-                                            stacount = stacount + "|" + prop_info.Name + ":##:" + item;
+                                            parkingLine = parkingLine + "|" + prop_info.Name + ":##:" + item;
                                         }
                                         else
                                         {
-                                            stacount = stacount + " , " + item;
+                                            parkingLine = parkingLine + " , " + item;
                                         }
                                         im++;
                                     }
@@ -314,15 +314,15 @@ namespace Valtatro.Forms.UserControls
                             {
                                 // Images are stored as Base64 text of the bytes from
                                 // ImageToBinary, so they fit on a single text line.
-                                stacount = stacount + "|" + prop_info.Name + ":##:" + Convert.ToBase64String(AssistantClass.ImageToBinary(row.MainImage));
+                                parkingLine = parkingLine + "|" + prop_info.Name + ":##:" + Convert.ToBase64String(AssistantClass.ImageToBinary(row.MainImage));
                             }
                             else if (prop_info.Name.ToLower() == "url")
                             {
-                                stacount = stacount + "|" + prop_info.Name + ":##:" + prop_info.GetValue(row, null)?.ToString();
+                                parkingLine = parkingLine + "|" + prop_info.Name + ":##:" + prop_info.GetValue(row, null)?.ToString();
                             }
                             else if (prop_info.Name == "ExchangeImage")
                             {
-                                stacount = stacount + "|" + prop_info.Name + ":##:" + Convert.ToBase64String(AssistantClass.ImageToBinary(row.ExchangeImage));
+                                parkingLine = parkingLine + "|" + prop_info.Name + ":##:" + Convert.ToBase64String(AssistantClass.ImageToBinary(row.ExchangeImage));
                             }
                             else if (prop_info.Name == "PhoneNumbers")
                             {
@@ -333,12 +333,12 @@ namespace Valtatro.Forms.UserControls
                                         if (ph == 0)
                                         {
 
-                                            stacount = stacount + "|" + prop_info.Name + ":##:" + item.Trim();
+                                            parkingLine = parkingLine + "|" + prop_info.Name + ":##:" + item.Trim();
                                             break;
                                         }
                                         else
                                         {
-                                            stacount = stacount + " , " + item;
+                                            parkingLine = parkingLine + " , " + item;
                                         }
                                         ph++;
                                     }
@@ -351,11 +351,11 @@ namespace Valtatro.Forms.UserControls
                                 {
                                     if (indicator == 0)
                                     {
-                                        stacount = prop_info.Name + ":##:" + prop_info.GetValue(row, null).ToString();
+                                        parkingLine = prop_info.Name + ":##:" + prop_info.GetValue(row, null).ToString();
                                     }
                                     else
                                     {
-                                        stacount = stacount + "|" + prop_info.Name + ":##:" + prop_info.GetValue(row, null)?.ToString();
+                                        parkingLine = parkingLine + "|" + prop_info.Name + ":##:" + prop_info.GetValue(row, null)?.ToString();
                                     }
                                 }
 
@@ -369,7 +369,7 @@ namespace Valtatro.Forms.UserControls
                 // Opens the file in append mode, which creates it if it is missing. Each parked
                 // car adds one line.
                 StreamWriter file = new StreamWriter(Mainpath + "/Files/Parking.txt", true);
-                file.WriteLine(stacount);
+                file.WriteLine(parkingLine);
                 file.Close();
             }
             catch (Exception ex)
@@ -460,7 +460,7 @@ namespace Valtatro.Forms.UserControls
 
         }
         #region VGrid style
-        private void vGridControl1_RecordCellStyle_1(object sender, GetCustomRowCellStyleEventArgs e)
+        private void vGridControl1_RecordCellStyle(object sender, GetCustomRowCellStyleEventArgs e)
         {
             // VisibleIndex starts at 0, so the first row is WhiteSmoke and rows then alternate
             // with transparent ones.
@@ -471,7 +471,7 @@ namespace Valtatro.Forms.UserControls
         }
         #endregion
 
-        #region Resise
+        #region Resize
         private void dockManagerDetails_EndSizing(object sender, EndSizingEventArgs e)
         {
 
@@ -551,7 +551,7 @@ namespace Valtatro.Forms.UserControls
         /// <summary>
         /// Opens a modal viewer on all slider images, starting at the one currently shown.
         /// </summary>
-        private void imageSliderPic_DoubleClick_1(object sender, EventArgs e)
+        private void imageSliderPic_DoubleClick(object sender, EventArgs e)
         {
             int selectedIndex = imageSliderPic.CurrentImageIndex;
             PictureViewXtraForm pictureViewXtraForm = new PictureViewXtraForm(imageSliderPic.Images, selectedIndex);
@@ -1092,7 +1092,7 @@ namespace Valtatro.Forms.UserControls
         /// <summary>
         /// Same as CarContract: a modal contract dialog for the focused car.
         /// </summary>
-        private void navButton2_ElementClick(object sender, NavElementEventArgs e)
+        private void nbsendcontract_ElementClick(object sender, NavElementEventArgs e)
         {
             try
             {
@@ -1110,7 +1110,7 @@ namespace Valtatro.Forms.UserControls
         }
         #endregion
 
-        private void navButton2_ElementClick_1(object sender, NavElementEventArgs e)
+        private void navButton2_ElementClick(object sender, NavElementEventArgs e)
         {
         }
     }
