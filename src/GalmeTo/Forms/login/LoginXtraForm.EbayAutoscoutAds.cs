@@ -58,85 +58,85 @@ namespace GalmeTo.Forms.login
                 // index, so entry 3 in the English list becomes entry 3 in the German list.
                 // Matching ignores case and surrounding spaces. A value with no match is stored
                 // untranslated.
-                string[] res_En = AssistantClass.enDict["status"].Split(',');
+                string[] enWords = AssistantClass.enDict["status"].Split(',');
                 string stat = objectdes.ad.condition;
                 //Search for actual index
-                int actualindex = Array.FindIndex(res_En, row => row.ToLower().Trim() == stat.ToLower().Trim());
+                int actualindex = Array.FindIndex(enWords, row => row.ToLower().Trim() == stat.ToLower().Trim());
                 if (actualindex == -1)
                 {
                     carDet.Status = stat;
                 }
                 else
                 {
-                    string actual_status = AssistantClass.deDict["status"].Split(',')[actualindex];
-                    carDet.Status = actual_status;
+                    string deWord = AssistantClass.deDict["status"].Split(',')[actualindex];
+                    carDet.Status = deWord;
                 }
             }
 
 
             if (objectdes.ad.category != null)
             {
-                string[] res_En = AssistantClass.enDict["category"].Split(',');
+                string[] enWords = AssistantClass.enDict["category"].Split(',');
                 //Search for actual index
-                int actualindex = Array.FindIndex(res_En, row => row.ToLower().Trim() == objectdes. ad.category.ToLower().Trim());
+                int actualindex = Array.FindIndex(enWords, row => row.ToLower().Trim() == objectdes. ad.category.ToLower().Trim());
                 if (actualindex == -1)
                 {
                     carDet.Category = objectdes.ad.category;
                 }
                 else
                 {
-                    string actual_status = AssistantClass.deDict["category"].Split(',')[actualindex];
-                    carDet.Category = actual_status;
+                    string deWord = AssistantClass.deDict["category"].Split(',')[actualindex];
+                    carDet.Category = deWord;
                 }
             }
 
 
             if (objectdes.ad.gearbox != null)
             {
-                string[] res_En = AssistantClass.enDict["gearboxes"].Split(',');
+                string[] enWords = AssistantClass.enDict["gearboxes"].Split(',');
                 //Search for actual index
-                int actualindex = Array.FindIndex(res_En, row => row.ToLower().Trim() == objectdes.ad.gearbox.ToLower().Trim());
+                int actualindex = Array.FindIndex(enWords, row => row.ToLower().Trim() == objectdes.ad.gearbox.ToLower().Trim());
                 if (actualindex == -1)
                 {
                     carDet.TransmissionType = objectdes.ad.gearbox;
                 }
                 else
                 {
-                    string actual_status = AssistantClass.deDict["gearboxes"].Split(',')[actualindex];
-                    carDet.TransmissionType = actual_status;
+                    string deWord = AssistantClass.deDict["gearboxes"].Split(',')[actualindex];
+                    carDet.TransmissionType = deWord;
                 }
             }
 
             if (objectdes.ad.fuel != null)
             {
-                string[] res_En = AssistantClass.enDict["Fuel"].Split(',');
+                string[] enWords = AssistantClass.enDict["Fuel"].Split(',');
                 //Search for actual index
-                int actualindex = Array.FindIndex(res_En, row => row.ToLower().Trim() == objectdes.ad.fuel.ToLower().Trim());
+                int actualindex = Array.FindIndex(enWords, row => row.ToLower().Trim() == objectdes.ad.fuel.ToLower().Trim());
                 if (actualindex == -1)
                 {
                     carDet.FuelType = objectdes.ad.fuel;
                 }
                 else
                 {
-                    string actual_status = AssistantClass.deDict["Fuel"].Split(',')[actualindex];
-                    carDet.FuelType = actual_status;
+                    string deWord = AssistantClass.deDict["Fuel"].Split(',')[actualindex];
+                    carDet.FuelType = deWord;
                 }
 
             }
 
             if (objectdes.ad.exteriorColor != null)
             {
-                string[] res_En = AssistantClass.enDict["colors"].Split(',');
+                string[] enWords = AssistantClass.enDict["colors"].Split(',');
                 //Search for actual index
-                int actualindex = Array.FindIndex(res_En, row => row.ToLower().Trim() == objectdes.ad.exteriorColor.ToLower().Trim());
+                int actualindex = Array.FindIndex(enWords, row => row.ToLower().Trim() == objectdes.ad.exteriorColor.ToLower().Trim());
                 if (actualindex == -1)
                 {
                     carDet.Colors = objectdes.ad.exteriorColor;
                 }
                 else
                 {
-                    string actual_status = AssistantClass.deDict["colors"].Split(',')[actualindex];
-                    carDet.Colors = actual_status;
+                    string deWord = AssistantClass.deDict["colors"].Split(',')[actualindex];
+                    carDet.Colors = deWord;
                 }
             }
 
@@ -152,17 +152,17 @@ namespace GalmeTo.Forms.login
             }
             else
             {
-                string[] res_En = AssistantClass.enDict["vehicleclass"].Split(',');
+                string[] enWords = AssistantClass.enDict["vehicleclass"].Split(',');
                 //Search for actual index
-                int actualindex = Array.FindIndex(res_En, row => row.ToLower().Trim() == objectdes.ad.vehicleClass.ToLower().Trim());
+                int actualindex = Array.FindIndex(enWords, row => row.ToLower().Trim() == objectdes.ad.vehicleClass.ToLower().Trim());
                 if (actualindex == -1)
                 {
                     carDet.VehicleClass = objectdes.ad.vehicleClass;
                 }
                 else
                 {
-                    string actual_status = AssistantClass.deDict["vehicleclass"].Split(',')[actualindex];
-                    carDet.VehicleClass = actual_status;
+                    string deWord = AssistantClass.deDict["vehicleclass"].Split(',')[actualindex];
+                    carDet.VehicleClass = deWord;
                 }
             }
 
@@ -172,17 +172,17 @@ namespace GalmeTo.Forms.login
             }
             else
             {
-                string[] res_En = AssistantClass.enDict["emissionclass"].Split(',');
+                string[] enWords = AssistantClass.enDict["emissionclass"].Split(',');
                 //Search for actual index
-                int actualindex = Array.FindIndex(res_En, row => row.ToLower().Trim() == objectdes.ad.emissionClass.ToLower().Trim());
+                int actualindex = Array.FindIndex(enWords, row => row.ToLower().Trim() == objectdes.ad.emissionClass.ToLower().Trim());
                 if (actualindex == -1)
                 {
                     carDet.EmissionClass = objectdes.ad.emissionClass;
                 }
                 else
                 {
-                    string actual_status = AssistantClass.deDict["emissionclass"].Split(',')[actualindex];
-                    carDet.EmissionClass = actual_status;
+                    string deWord = AssistantClass.deDict["emissionclass"].Split(',')[actualindex];
+                    carDet.EmissionClass = deWord;
                 }
             }
 
@@ -192,17 +192,17 @@ namespace GalmeTo.Forms.login
             }
             else
             {
-                string[] res_En = AssistantClass.enDict["emissionstickers"].Split(',');
+                string[] enWords = AssistantClass.enDict["emissionstickers"].Split(',');
                 //Search for actual index
-                int actualindex = Array.FindIndex(res_En, row => row.ToLower().Trim() == objectdes.ad.emissionSticker.ToLower().Trim());
+                int actualindex = Array.FindIndex(enWords, row => row.ToLower().Trim() == objectdes.ad.emissionSticker.ToLower().Trim());
                 if (actualindex == -1)
                 {
                     carDet.EmissionsSticker = objectdes.ad.emissionSticker;
                 }
                 else
                 {
-                    string actual_status = AssistantClass.deDict["emissionstickers"].Split(',')[actualindex];
-                    carDet.EmissionsSticker = actual_status;
+                    string deWord = AssistantClass.deDict["emissionstickers"].Split(',')[actualindex];
+                    carDet.EmissionsSticker = deWord;
                 }
             }
 
@@ -212,17 +212,17 @@ namespace GalmeTo.Forms.login
             }
             else
             {
-                string[] res_En = AssistantClass.enDict["interiormaterial"].Split(',');
+                string[] enWords = AssistantClass.enDict["interiormaterial"].Split(',');
                 //Search for actual index
-                int actualindex = Array.FindIndex(res_En, row => row.ToLower().Trim() == objectdes.ad.interiorType.ToLower().Trim());
+                int actualindex = Array.FindIndex(enWords, row => row.ToLower().Trim() == objectdes.ad.interiorType.ToLower().Trim());
                 if (actualindex == -1)
                 {
                     carDet.InteriorMaterial = objectdes.ad.interiorType;
                 }
                 else
                 {
-                    string actual_status = AssistantClass.deDict["interiormaterial"].Split(',')[actualindex];
-                    carDet.InteriorMaterial = actual_status;
+                    string deWord = AssistantClass.deDict["interiormaterial"].Split(',')[actualindex];
+                    carDet.InteriorMaterial = deWord;
                 }
             }
 
@@ -232,17 +232,17 @@ namespace GalmeTo.Forms.login
             }
             else
             {
-                string[] res_En = AssistantClass.enDict["interiorcolor"].Split(',');
+                string[] enWords = AssistantClass.enDict["interiorcolor"].Split(',');
                 //Search for actual index
-                int actualindex = Array.FindIndex(res_En, row => row.ToLower().Trim() == objectdes.ad.interiorColor.ToLower().Trim());
+                int actualindex = Array.FindIndex(enWords, row => row.ToLower().Trim() == objectdes.ad.interiorColor.ToLower().Trim());
                 if (actualindex == -1)
                 {
                     carDet.InteriorColor = objectdes.ad.interiorColor;
                 }
                 else
                 {
-                    string actual_status = AssistantClass.deDict["interiorcolor"].Split(',')[actualindex];
-                    carDet.InteriorColor = actual_status;
+                    string deWord = AssistantClass.deDict["interiorcolor"].Split(',')[actualindex];
+                    carDet.InteriorColor = deWord;
                 }
             }
 
@@ -571,15 +571,15 @@ namespace GalmeTo.Forms.login
             if (Valtatro.Class.Tools.AssistantClass.CarList.Count >= Valtatro.Properties.Settings.Default.LimitOfCar)
             {
                 //getting oldest one to delete
-                Valtatro.Class.Objects.Car cara = Valtatro.Class.Tools.AssistantClass.CarList.OrderBy(a => a.DateAdded).First();
+                Valtatro.Class.Objects.Car oldestCar = Valtatro.Class.Tools.AssistantClass.CarList.OrderBy(a => a.DateAdded).First();
 
                 //Deleting it from list
-                if (Valtatro.Class.Tools.AssistantClass.ListOfID.Contains(cara.ID.ToString()))
+                if (Valtatro.Class.Tools.AssistantClass.ListOfID.Contains(oldestCar.ID.ToString()))
                 {
-                    Valtatro.Class.Tools.AssistantClass.ListOfID.Remove(cara.ID.ToString());
+                    Valtatro.Class.Tools.AssistantClass.ListOfID.Remove(oldestCar.ID.ToString());
                 }
 
-                Valtatro.Class.Tools.AssistantClass.CarList.Remove(cara);
+                Valtatro.Class.Tools.AssistantClass.CarList.Remove(oldestCar);
 
                 Valtatro.Class.Tools.AssistantClass.CarList.Add(carDet);
 
@@ -605,8 +605,8 @@ namespace GalmeTo.Forms.login
 
                         // SoundPlayer.Play plays asynchronously, so the method does not wait for
                         // the sound.
-                        System.Media.SoundPlayer player28 = new System.Media.SoundPlayer(Valtatro.Properties.Resources.Alert_00);
-                        player28.Play();
+                        System.Media.SoundPlayer player0 = new System.Media.SoundPlayer(Valtatro.Properties.Resources.Alert_00);
+                        player0.Play();
                         break;
                     case "Alert_01":
 
@@ -827,9 +827,9 @@ namespace GalmeTo.Forms.login
             // The cap at LimitOfCar drops the oldest car and its ID, as for the other sources.
             if (AssistantClass.CarList.Count >= Valtatro.Properties.Settings.Default.LimitOfCar)
             {
-                Valtatro.Class.Objects.Car cara = AssistantClass.CarList.OrderBy(a => a.DateAdded).First();
-                AssistantClass.ListOfID.Remove(cara.ID.ToString());
-                AssistantClass.CarList.Remove(cara);
+                Valtatro.Class.Objects.Car oldestCar = AssistantClass.CarList.OrderBy(a => a.DateAdded).First();
+                AssistantClass.ListOfID.Remove(oldestCar.ID.ToString());
+                AssistantClass.CarList.Remove(oldestCar);
             }
             AssistantClass.CarList.Add(carDet);
 

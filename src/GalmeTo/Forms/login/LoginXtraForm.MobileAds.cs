@@ -69,46 +69,46 @@ namespace GalmeTo.Forms.login
                 // the same index supplies the result, so both lists must hold the same entries in
                 // the same order. A value with no match is kept unchanged. Every block below
                 // follows this pattern with its own dictionary key.
-                var enAccents = AssistantClass.enDict["status"].Split(',');
-                var index = Array.FindIndex(enAccents, row => row.ToLower().Trim() == objectdes.ad.condition.ToLower().Trim());
+                var enWords = AssistantClass.enDict["status"].Split(',');
+                var index = Array.FindIndex(enWords, row => row.ToLower().Trim() == objectdes.ad.condition.ToLower().Trim());
                 if (index == -1)
                 {
                     mycar.Status = objectdes.ad.condition;
                 }
                 else
                 {
-                    var deAccent = AssistantClass.deDict["status"].Split(',')[index];
-                    mycar.Status = deAccent;
+                    var deWord = AssistantClass.deDict["status"].Split(',')[index];
+                    mycar.Status = deWord;
                 }
             }
 
             if (objectdes.ad.category != null)
             {
-                var enAccents = AssistantClass.enDict["category"].Split(',');
-                var index = Array.FindIndex(enAccents, row => row.ToLower().Trim() == objectdes.ad.category.ToLower().Trim());
+                var enWords = AssistantClass.enDict["category"].Split(',');
+                var index = Array.FindIndex(enWords, row => row.ToLower().Trim() == objectdes.ad.category.ToLower().Trim());
                 if (index == -1)
                 {
                     mycar.Category = objectdes.ad.category;
                 }
                 else
                 {
-                    var deAccent = AssistantClass.deDict["category"].Split(',')[index];
-                    mycar.Category = deAccent;
+                    var deWord = AssistantClass.deDict["category"].Split(',')[index];
+                    mycar.Category = deWord;
                 }
             }
 
             if (objectdes.ad.gearbox != null)
             {
-                var enAccents = AssistantClass.enDict["gearboxes"].Split(',');
-                var index = Array.FindIndex(enAccents, row => row.ToLower().Trim() == objectdes.ad.gearbox.ToLower().Trim());
+                var enWords = AssistantClass.enDict["gearboxes"].Split(',');
+                var index = Array.FindIndex(enWords, row => row.ToLower().Trim() == objectdes.ad.gearbox.ToLower().Trim());
                 if (index == -1)
                 {
                     mycar.TransmissionType = objectdes.ad.gearbox;
                 }
                 else
                 {
-                    var deAccent = AssistantClass.deDict["gearboxes"].Split(',')[index];
-                    mycar.TransmissionType = deAccent;
+                    var deWord = AssistantClass.deDict["gearboxes"].Split(',')[index];
+                    mycar.TransmissionType = deWord;
                 }
             }
             else
@@ -118,38 +118,38 @@ namespace GalmeTo.Forms.login
 
             if (objectdes.ad.fuel != null)
             {
-                var enAccents = AssistantClass.enDict["Fuel"].Split(',');
-                var index = Array.FindIndex(enAccents, row => row.ToLower().Trim() == objectdes.ad.fuel.ToLower().Trim());
+                var enWords = AssistantClass.enDict["Fuel"].Split(',');
+                var index = Array.FindIndex(enWords, row => row.ToLower().Trim() == objectdes.ad.fuel.ToLower().Trim());
                 if (index == -1)
                 {
                     mycar.FuelType = objectdes.ad.fuel;
                 }
                 else
                 {
-                    var deAccent = AssistantClass.deDict["Fuel"].Split(',')[index];
-                    mycar.FuelType = deAccent;
+                    var deWord = AssistantClass.deDict["Fuel"].Split(',')[index];
+                    mycar.FuelType = deWord;
                 }
             }
 
             if (objectdes.ad.exteriorColor != null)
             {
-                var enAccents = AssistantClass.enDict["colors"].Split(',');
-                var index = Array.FindIndex(enAccents, row => row.ToLower().Trim() == objectdes.ad.exteriorColor.ToLower().Trim());
+                var enWords = AssistantClass.enDict["colors"].Split(',');
+                var index = Array.FindIndex(enWords, row => row.ToLower().Trim() == objectdes.ad.exteriorColor.ToLower().Trim());
                 if (index == -1)
                 {
                     mycar.Colors = objectdes.ad.exteriorColor;
                 }
                 else
                 {
-                    var deAccent = AssistantClass.deDict["colors"].Split(',')[index];
-                    mycar.Colors = deAccent;
+                    var deWord = AssistantClass.deDict["colors"].Split(',')[index];
+                    mycar.Colors = deWord;
                 }
             }
 
             if (objectdes.ad.climatisation != null)
             {
-                var enAccents = AssistantClass.enDict["airconditioning"].Split(',');
-                var index = Array.FindIndex(enAccents, row => row.ToLower().Trim() == objectdes.ad.climatisation.ToLower().Trim());
+                var enWords = AssistantClass.enDict["airconditioning"].Split(',');
+                var index = Array.FindIndex(enWords, row => row.ToLower().Trim() == objectdes.ad.climatisation.ToLower().Trim());
                 if (index == -1)
                 {
                     mycar.AirConditioning = objectdes.ad.climatisation;
@@ -157,9 +157,9 @@ namespace GalmeTo.Forms.login
                 }
                 else
                 {
-                    var deAccent = AssistantClass.deDict["airconditioning"].Split(',')[index];
-                    mycar.AirConditioning = deAccent;
-                    mycar.climatisation = deAccent;
+                    var deWord = AssistantClass.deDict["airconditioning"].Split(',')[index];
+                    mycar.AirConditioning = deWord;
+                    mycar.climatisation = deWord;
                 }
             }
             else
@@ -176,16 +176,16 @@ namespace GalmeTo.Forms.login
             }
             else
             {
-                var enAccents = AssistantClass.enDict["vehicleclass"].Split(',');
-                var index = Array.FindIndex(enAccents, row => row.ToLower().Trim() == objectdes.ad.vehicleClass.ToLower().Trim());
+                var enWords = AssistantClass.enDict["vehicleclass"].Split(',');
+                var index = Array.FindIndex(enWords, row => row.ToLower().Trim() == objectdes.ad.vehicleClass.ToLower().Trim());
                 if (index == -1)
                 {
                     mycar.VehicleClass = objectdes.ad.vehicleClass;
                 }
                 else
                 {
-                    var deAccent = AssistantClass.deDict["vehicleclass"].Split(',')[index];
-                    mycar.VehicleClass = deAccent;
+                    var deWord = AssistantClass.deDict["vehicleclass"].Split(',')[index];
+                    mycar.VehicleClass = deWord;
                 }
             }
 
@@ -195,16 +195,16 @@ namespace GalmeTo.Forms.login
             }
             else
             {
-                var enAccents = AssistantClass.enDict["emissionclass"].Split(',');
-                var index = Array.FindIndex(enAccents, row => row.ToLower().Trim() == objectdes.ad.emissionClass.ToLower().Trim());
+                var enWords = AssistantClass.enDict["emissionclass"].Split(',');
+                var index = Array.FindIndex(enWords, row => row.ToLower().Trim() == objectdes.ad.emissionClass.ToLower().Trim());
                 if (index == -1)
                 {
                     mycar.EmissionClass = objectdes.ad.emissionClass;
                 }
                 else
                 {
-                    var deAccent = AssistantClass.deDict["emissionclass"].Split(',')[index];
-                    mycar.EmissionClass = deAccent;
+                    var deWord = AssistantClass.deDict["emissionclass"].Split(',')[index];
+                    mycar.EmissionClass = deWord;
                 }
             }
 
@@ -214,16 +214,16 @@ namespace GalmeTo.Forms.login
             }
             else
             {
-                var enAccents = AssistantClass.enDict["emissionstickers"].Split(',');
-                var index = Array.FindIndex(enAccents, row => row.ToLower().Trim() == objectdes.ad.emissionSticker.ToLower().Trim());
+                var enWords = AssistantClass.enDict["emissionstickers"].Split(',');
+                var index = Array.FindIndex(enWords, row => row.ToLower().Trim() == objectdes.ad.emissionSticker.ToLower().Trim());
                 if (index == -1)
                 {
                     mycar.EmissionsSticker = objectdes.ad.emissionSticker;
                 }
                 else
                 {
-                    var deAccent = AssistantClass.deDict["emissionstickers"].Split(',')[index];
-                    mycar.EmissionsSticker = deAccent;
+                    var deWord = AssistantClass.deDict["emissionstickers"].Split(',')[index];
+                    mycar.EmissionsSticker = deWord;
                 }
             }
 
@@ -233,16 +233,16 @@ namespace GalmeTo.Forms.login
             }
             else
             {
-                var enAccents = AssistantClass.enDict["interiorcolor"].Split(',');
-                var index = Array.FindIndex(enAccents, row => row.ToLower().Trim() == objectdes.ad.interiorColor.ToLower().Trim());
+                var enWords = AssistantClass.enDict["interiorcolor"].Split(',');
+                var index = Array.FindIndex(enWords, row => row.ToLower().Trim() == objectdes.ad.interiorColor.ToLower().Trim());
                 if (index == -1)
                 {
                     mycar.InteriorColor = objectdes.ad.interiorColor;
                 }
                 else
                 {
-                    var deAccent = AssistantClass.deDict["interiorcolor"].Split(',')[index];
-                    mycar.InteriorColor = deAccent;
+                    var deWord = AssistantClass.deDict["interiorcolor"].Split(',')[index];
+                    mycar.InteriorColor = deWord;
                 }
             }
 
@@ -252,16 +252,16 @@ namespace GalmeTo.Forms.login
             }
             else
             {
-                var enAccents = AssistantClass.enDict["interiormaterial"].Split(',');
-                var index = Array.FindIndex(enAccents, row => row.ToLower().Trim() == objectdes.ad.interiorType.ToLower().Trim());
+                var enWords = AssistantClass.enDict["interiormaterial"].Split(',');
+                var index = Array.FindIndex(enWords, row => row.ToLower().Trim() == objectdes.ad.interiorType.ToLower().Trim());
                 if (index == -1)
                 {
                     mycar.InteriorMaterial = objectdes.ad.interiorType;
                 }
                 else
                 {
-                    var deAccent = AssistantClass.deDict["interiormaterial"].Split(',')[index];
-                    mycar.InteriorMaterial = deAccent;
+                    var deWord = AssistantClass.deDict["interiormaterial"].Split(',')[index];
+                    mycar.InteriorMaterial = deWord;
                 }
             }
 

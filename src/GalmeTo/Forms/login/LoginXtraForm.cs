@@ -79,18 +79,18 @@ namespace GalmeTo.Forms.login
                     // without the separator gives a single piece, and datas[1] then throws into
                     // the catch below.
                     string[] datas = e.Text.Split(new string[] { ":##:" }, StringSplitOptions.RemoveEmptyEntries);
-                    var jwsKeyEncKey = new Jws();
-                    jwsKeyEncKey.RuntimeLicense = "YOUR_IPWORKS_RUNTIME_LICENSE";
-                    jwsKeyEncKey.Config("KeyEncoding=1");
-                    jwsKeyEncKey.Key = "YOUR_JWS_KEY";
-                    jwsKeyEncKey.InputMessage = datas[1];
+                    var jws = new Jws();
+                    jws.RuntimeLicense = "YOUR_IPWORKS_RUNTIME_LICENSE";
+                    jws.Config("KeyEncoding=1");
+                    jws.Key = "YOUR_JWS_KEY";
+                    jws.InputMessage = datas[1];
                     // OutputMessage is read only after Verify, so the JSON used below comes from
                     // the checked payload.
-                    jwsKeyEncKey.Verify();
-                    string out1 = jwsKeyEncKey.OutputMessage;
+                    jws.Verify();
+                    string payload = jws.OutputMessage;
                     // Parse accepts only a JSON object at the top level. An array or a plain value
                     // throws here, before any typed deserialization.
-                    var jsonObject = Newtonsoft.Json.Linq.JObject.Parse(out1);
+                    var jsonObject = Newtonsoft.Json.Linq.JObject.Parse(payload);
                     var formatted = jsonObject.ToString();
                     // Only the exact tags "Ebay" and "Autoscout" are singled out. Every other tag
                     // that reached this branch, "Mobile" included, is read as a Rootobject.
@@ -150,14 +150,14 @@ namespace GalmeTo.Forms.login
                 else if (e.Text.Contains("ClientInfo"))
                 {
                     string[] datas = e.Text.Split(new string[] { ":##:" }, StringSplitOptions.RemoveEmptyEntries);
-                    var jwsKeyEncKey = new Jws();
-                    jwsKeyEncKey.RuntimeLicense = "YOUR_IPWORKS_RUNTIME_LICENSE";
-                    jwsKeyEncKey.Config("KeyEncoding=1");
-                    jwsKeyEncKey.Key = "YOUR_JWS_KEY";
-                    jwsKeyEncKey.InputMessage = datas[1];
-                    jwsKeyEncKey.Verify();
-                    string out1 = jwsKeyEncKey.OutputMessage;
-                    var jsonObject = Newtonsoft.Json.Linq.JObject.Parse(out1);
+                    var jws = new Jws();
+                    jws.RuntimeLicense = "YOUR_IPWORKS_RUNTIME_LICENSE";
+                    jws.Config("KeyEncoding=1");
+                    jws.Key = "YOUR_JWS_KEY";
+                    jws.InputMessage = datas[1];
+                    jws.Verify();
+                    string payload = jws.OutputMessage;
+                    var jsonObject = Newtonsoft.Json.Linq.JObject.Parse(payload);
                     var formatted = jsonObject.ToString();
                     var objectdes = Newtonsoft.Json.JsonConvert.DeserializeObject<RootobjectUserInfo>(formatted);
                     // True when nothing is stored yet, or when all five stored fields equal the
@@ -220,14 +220,14 @@ namespace GalmeTo.Forms.login
                 if (e.Text.Contains("Ebay") || e.Text.Contains("Mobile") || e.Text.Contains("Autoscout"))
                 {
                     string[] datas = e.Text.Split(new string[] { ":##:" }, StringSplitOptions.RemoveEmptyEntries);
-                    var jwsKeyEncKey = new Jws();
-                    jwsKeyEncKey.RuntimeLicense = "YOUR_IPWORKS_RUNTIME_LICENSE";
-                    jwsKeyEncKey.Config("KeyEncoding=1");
-                    jwsKeyEncKey.Key = "YOUR_JWS_KEY";
-                    jwsKeyEncKey.InputMessage = datas[1];
-                    jwsKeyEncKey.Verify();
-                    string out1 = jwsKeyEncKey.OutputMessage;
-                    var jsonObject = Newtonsoft.Json.Linq.JObject.Parse(out1);
+                    var jws = new Jws();
+                    jws.RuntimeLicense = "YOUR_IPWORKS_RUNTIME_LICENSE";
+                    jws.Config("KeyEncoding=1");
+                    jws.Key = "YOUR_JWS_KEY";
+                    jws.InputMessage = datas[1];
+                    jws.Verify();
+                    string payload = jws.OutputMessage;
+                    var jsonObject = Newtonsoft.Json.Linq.JObject.Parse(payload);
                     var formatted = jsonObject.ToString();
                     if (datas[0] == "Ebay")
                     {
@@ -274,14 +274,14 @@ namespace GalmeTo.Forms.login
                 else if (e.Text.Contains("ClientInfo"))
                 {
                     string[] datas = e.Text.Split(new string[] { ":##:" }, StringSplitOptions.RemoveEmptyEntries);
-                    var jwsKeyEncKey = new Jws();
-                    jwsKeyEncKey.RuntimeLicense = "YOUR_IPWORKS_RUNTIME_LICENSE";
-                    jwsKeyEncKey.Config("KeyEncoding=1");
-                    jwsKeyEncKey.Key = "YOUR_JWS_KEY";
-                    jwsKeyEncKey.InputMessage = datas[1];
-                    jwsKeyEncKey.Verify();
-                    string out1 = jwsKeyEncKey.OutputMessage;
-                    var jsonObject = Newtonsoft.Json.Linq.JObject.Parse(out1);
+                    var jws = new Jws();
+                    jws.RuntimeLicense = "YOUR_IPWORKS_RUNTIME_LICENSE";
+                    jws.Config("KeyEncoding=1");
+                    jws.Key = "YOUR_JWS_KEY";
+                    jws.InputMessage = datas[1];
+                    jws.Verify();
+                    string payload = jws.OutputMessage;
+                    var jsonObject = Newtonsoft.Json.Linq.JObject.Parse(payload);
                     var formatted = jsonObject.ToString();
                     var objectdes = Newtonsoft.Json.JsonConvert.DeserializeObject<RootobjectUserInfo>(formatted);
                     bool MyCheck = checkUserInfo(objectdes);
@@ -331,14 +331,14 @@ namespace GalmeTo.Forms.login
                 if (e.Text.Contains("Ebay") || e.Text.Contains("Mobile") || e.Text.Contains("Autoscout"))
                 {
                     string[] datas = e.Text.Split(new string[] { ":##:" }, StringSplitOptions.RemoveEmptyEntries);
-                    var jwsKeyEncKey = new Jws();
-                    jwsKeyEncKey.RuntimeLicense = "YOUR_IPWORKS_RUNTIME_LICENSE";
-                    jwsKeyEncKey.Config("KeyEncoding=1");
-                    jwsKeyEncKey.Key = "YOUR_JWS_KEY";
-                    jwsKeyEncKey.InputMessage = datas[1];
-                    jwsKeyEncKey.Verify();
-                    string out1 = jwsKeyEncKey.OutputMessage;
-                    var jsonObject = Newtonsoft.Json.Linq.JObject.Parse(out1);
+                    var jws = new Jws();
+                    jws.RuntimeLicense = "YOUR_IPWORKS_RUNTIME_LICENSE";
+                    jws.Config("KeyEncoding=1");
+                    jws.Key = "YOUR_JWS_KEY";
+                    jws.InputMessage = datas[1];
+                    jws.Verify();
+                    string payload = jws.OutputMessage;
+                    var jsonObject = Newtonsoft.Json.Linq.JObject.Parse(payload);
                     var formatted = jsonObject.ToString();
                     if (datas[0] == "Ebay")
                     {
@@ -385,14 +385,14 @@ namespace GalmeTo.Forms.login
                 else if (e.Text.Contains("ClientInfo"))
                 {
                     string[] datas = e.Text.Split(new string[] { ":##:" }, StringSplitOptions.RemoveEmptyEntries);
-                    var jwsKeyEncKey = new Jws();
-                    jwsKeyEncKey.RuntimeLicense = "YOUR_IPWORKS_RUNTIME_LICENSE";
-                    jwsKeyEncKey.Config("KeyEncoding=1");
-                    jwsKeyEncKey.Key = "YOUR_JWS_KEY";
-                    jwsKeyEncKey.InputMessage = datas[1];
-                    jwsKeyEncKey.Verify();
-                    string out1 = jwsKeyEncKey.OutputMessage;
-                    var jsonObject = Newtonsoft.Json.Linq.JObject.Parse(out1);
+                    var jws = new Jws();
+                    jws.RuntimeLicense = "YOUR_IPWORKS_RUNTIME_LICENSE";
+                    jws.Config("KeyEncoding=1");
+                    jws.Key = "YOUR_JWS_KEY";
+                    jws.InputMessage = datas[1];
+                    jws.Verify();
+                    string payload = jws.OutputMessage;
+                    var jsonObject = Newtonsoft.Json.Linq.JObject.Parse(payload);
                     var formatted = jsonObject.ToString();
                     var objectdes = Newtonsoft.Json.JsonConvert.DeserializeObject<RootobjectUserInfo>(formatted);
                     bool MyCheck = checkUserInfo(objectdes);
