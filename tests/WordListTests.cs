@@ -46,7 +46,7 @@ namespace Valtatro.Tests
                 Assert.True(AssistantClass.deDict.ContainsKey(key) && AssistantClass.enDict.ContainsKey(key), "missing key " + key);
                 Assert.False(string.IsNullOrEmpty(AssistantClass.deDict[key]), "empty German text for " + key);
             }
-            Assert.Equal(AssistantClass.deDict.Count, AssistantClass.DitionaryWordResults.Sum(words => words.Count));
+            Assert.Equal(AssistantClass.deDict.Count, AssistantClass.DictionaryWordResults.Sum(words => words.Count));
         }
     }
 }

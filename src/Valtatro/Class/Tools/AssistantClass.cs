@@ -46,7 +46,7 @@ namespace Valtatro.Class.Tools
 
         public static string MyZipCode;
      
-        public static List<Dictionary<string, object>> DitionaryWordResults;
+        public static List<Dictionary<string, object>> DictionaryWordResults;
       
         //Statische ZipCodes für GetDistance
         public static List<Koord> KoordList= new List<Koord>();
@@ -201,29 +201,29 @@ namespace Valtatro.Class.Tools
 
             if (location != null && my != null)
             {
-                double num5 = (3.1415926535897931 * (double)my.Width) / 180.0;
-                double num6 = (3.1415926535897931 * (double)location.Width) / 180.0;
-                double num7 = my.Lenght - location.Lenght;
-                double num8 = ((3.1415926535897931 * num7) / 180.0);
+                double myLatitude = (3.1415926535897931 * (double)my.Width) / 180.0;
+                double locationLatitude = (3.1415926535897931 * (double)location.Width) / 180.0;
+                double theta = my.Lenght - location.Lenght;
+                double radTheta = ((3.1415926535897931 * theta) / 180.0);
 
-                double num9 = (Math.Sin(num5) * Math.Sin(num6)) + (Math.Cos(num5) * Math.Cos(num6) * Math.Cos(num8));
+                double dist = (Math.Sin(myLatitude) * Math.Sin(locationLatitude)) + (Math.Cos(myLatitude) * Math.Cos(locationLatitude) * Math.Cos(radTheta));
                 // Rounding can push the cosine of two equal points just above 1.
-                num9 = Math.Acos(Math.Min(num9, 1.0));
+                dist = Math.Acos(Math.Min(dist, 1.0));
                 // Radians to degrees, then 60 nautical miles per degree, then statute miles.
                 // Example: 1° of arc gives 60, then 69.09 mi, then 111.19 km.
-                num9 = (num9 * 180.0) / 3.1415926535897931;
-                num9 = (num9 * 60.0) * 1.1515;
+                dist = (dist * 180.0) / 3.1415926535897931;
+                dist = (dist * 60.0) * 1.1515;
 
                 switch (unit)
                 {
                     case 'K':
-                        return (num9 * 1.609344).ToString();
+                        return (dist * 1.609344).ToString();
                     case 'N':
-                        return (num9 * 0.8684).ToString();
+                        return (dist * 0.8684).ToString();
                     case 'M':
-                        return num9.ToString();
+                        return dist.ToString();
                     default:
-                        return num9.ToString();
+                        return dist.ToString();
                 }
             }
             else
@@ -239,20 +239,20 @@ namespace Valtatro.Class.Tools
         public static void ShowAlert(Form frm, string caption, string text, Image image)
         {
             // Create an alert control.
-            DevExpress.XtraBars.Alerter.AlertControl alertControl2 = new DevExpress.XtraBars.Alerter.AlertControl();
+            DevExpress.XtraBars.Alerter.AlertControl alertControl = new DevExpress.XtraBars.Alerter.AlertControl();
             // Make the alert disappear after 5 seconds.
-            alertControl2.AllowHotTrack = false;
+            alertControl.AllowHotTrack = false;
             // Without this the app-wide skin would override SkinName "WXI".
-            alertControl2.LookAndFeel.UseDefaultLookAndFeel = false;
-            alertControl2.LookAndFeel.SkinName = "WXI";
-            alertControl2.AutoFormDelay = 5000;
-            alertControl2.FormShowingEffect = DevExpress.XtraBars.Alerter.AlertFormShowingEffect.SlideHorizontal;
-            alertControl2.ShowPinButton = false;
-            alertControl2.AppearanceCaption.Font = new System.Drawing.Font("Times New Roman", 11, FontStyle.Bold);
-            alertControl2.AppearanceText.Font = new System.Drawing.Font("Times New Roman", 10, FontStyle.Regular);
+            alertControl.LookAndFeel.UseDefaultLookAndFeel = false;
+            alertControl.LookAndFeel.SkinName = "WXI";
+            alertControl.AutoFormDelay = 5000;
+            alertControl.FormShowingEffect = DevExpress.XtraBars.Alerter.AlertFormShowingEffect.SlideHorizontal;
+            alertControl.ShowPinButton = false;
+            alertControl.AppearanceCaption.Font = new System.Drawing.Font("Times New Roman", 11, FontStyle.Bold);
+            alertControl.AppearanceText.Font = new System.Drawing.Font("Times New Roman", 10, FontStyle.Regular);
 
             // The leading newline puts a blank line between the caption and the text.
-            alertControl2.Show(frm, caption, Environment.NewLine + text, image);                        
+            alertControl.Show(frm, caption, Environment.NewLine + text, image);                        
         }
     }
 }        

@@ -76,7 +76,7 @@ namespace Valtatro.Class.Tools
         }
 
         /// <summary>
-        /// Reads the word lists of Files/DicWord.json into AssistantClass.DitionaryWordResults and
+        /// Reads the word lists of Files/DicWord.json into AssistantClass.DictionaryWordResults and
         /// builds AssistantClass.deDict and enDict from them. Each key holds a DE and an EN entry;
         /// an option list is an array in the file and is joined with commas here, so both
         /// dictionaries hold it in the same order. A key found again in a later group replaces
@@ -87,10 +87,10 @@ namespace Valtatro.Class.Tools
             string binDirectory = Path.GetDirectoryName(Assembly.GetAssembly(typeof(XtraUserControlFilter)).Location);
             string jsonText = File.ReadAllText(binDirectory + @"/Files/DicWord.json");
             JObject o = JObject.Parse(jsonText);
-            AssistantClass.DitionaryWordResults = o["Property1"].ToObject<List<Dictionary<string, object>>>();
+            AssistantClass.DictionaryWordResults = o["Property1"].ToObject<List<Dictionary<string, object>>>();
             AssistantClass.deDict = new Dictionary<string, string>();
             AssistantClass.enDict = new Dictionary<string, string>();
-            foreach (Dictionary<string, object> words in AssistantClass.DitionaryWordResults)
+            foreach (Dictionary<string, object> words in AssistantClass.DictionaryWordResults)
             {
                 foreach (KeyValuePair<string, object> word in words)
                 {
