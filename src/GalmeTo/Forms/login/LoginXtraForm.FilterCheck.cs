@@ -34,8 +34,7 @@ namespace GalmeTo.Forms.login {
                 // before lookup. "all makes" is the list used for a listing whose make has no list
                 // of its own.
                 if (AssistantClass.DicFilterSubList.ContainsKey(item.ad.make.ToLower()) || AssistantClass.DicFilterSubList.ContainsKey("all makes")) {
-                    bool b = AssistantClass.DicFilterSubList.ContainsKey(item.ad.make.ToLower());
-                    if (b == true) {
+                    if (AssistantClass.DicFilterSubList.ContainsKey(item.ad.make.ToLower())) {
                         lbfilter = AssistantClass.DicFilterSubList[item.ad.make.ToLower()];
                         // A make that has a key but an empty list is treated like a make with no
                         // list, and the "all makes" list is used instead when there is one.
@@ -61,65 +60,37 @@ namespace GalmeTo.Forms.login {
                             // price, registration, mileage, power, seats and engine size. Those
                             // range checks and the model check pass a listing that lacks the
                             // attribute, so missing data there never rejects it.
-                            bool bmodel = checkmodelConvenient(lbitem, item, null, null);
-                            if (bmodel == true) {
-                                bool bcategory = checkcategoryConvenient(lbitem, item, null, null);
-                                if (bcategory == true) {
-                                    bool btransmissiontype = checktransmissiontypeConvenient(lbitem, item, null, null);
-                                    if (btransmissiontype == true) {
-                                        bool bfuel = checkfuelConvenient(lbitem, item, null, null);
-                                        if (bfuel == true) {
-                                            bool bstatus = checkstatusConvenient(lbitem, item, null, null);
-                                            if (bstatus == true) {
-                                                bool bcolor = checkcolorConvenient(lbitem, item, null, null);
-                                                if (bcolor == true) {
-                                                    bool baircond = checkaircondConvenient(lbitem, item, null, null);
-                                                    if (baircond == true) {
-                                                        bool bemissionclass = checkcemissionclassConvenient(lbitem, item, null, null);
-                                                        if (bemissionclass == true) {
-                                                            bool bcemissionsticker = checkcemissionstickerConvenient(lbitem, item, null, null);
-                                                            if (bcemissionsticker == true) {
-                                                                bool bgeneralitem = checkgeneralinspectionConvenient(lbitem, item, null, null);
-                                                                if (bgeneralitem == true) {
-                                                                    bool bdoors = checkdoorsConvenient(lbitem, item, null, null);
-                                                                    if (bdoors == true) {
-                                                                        bool bpreviousowner = checkpreviousownerConvenient(lbitem, item, null, null);
-                                                                        if (bpreviousowner == true) {
-                                                                            bool binteriormaterial = checkinteriormaterialConvenient(lbitem, item, null, null);
-                                                                            if (binteriormaterial == true) {
-                                                                                bool binteriorcolor = checkinteriorcolorConvenient(lbitem, item, null, null);
-                                                                                if (binteriorcolor == true) {
-                                                                                    bool bdamage = checkdamageConvenient(lbitem, item, null, null);
-                                                                                    if (bdamage == true) {
-                                                                                        bool bvendor = checkvendorConvenient(lbitem, item, null, null);
-                                                                                        if (bvendor == true) {
-                                                                                            bool bexchange = checkexchangeConvenient(lbitem, item, null, null);
-                                                                                            if (bexchange == true) {
-                                                                                                bool bregulated = checkregulateConvenient(lbitem, item, null, null);
-                                                                                                if (bregulated == true) {
-                                                                                                    bool bads = checkadsConvenient(lbitem, item, null, null);
-                                                                                                    if (bads == true) {
-                                                                                                        bool bprice = checkpriceConvenient(lbitem, item, null, null);
-                                                                                                        if (bprice == true) {
-                                                                                                            bool bFirstRegistration = checkFirstRegistrationConvenient(lbitem, item, null, null);
-                                                                                                            if (bFirstRegistration == true) {
-                                                                                                                bool bemeasage = checkMealageConvenient(lbitem, item, null, null);
-                                                                                                                if (bemeasage == true) {
-                                                                                                                    bool bperformance = checkPerformanceConvenient(lbitem, item, null, null);
-                                                                                                                    if (bperformance == true) {
-                                                                                                                        bool bseats = checkSeatsConvenient(lbitem, item, null, null);
-                                                                                                                        if (bseats == true) {
-                                                                                                                            bool bcubic = checkCubicCapacityConvenient(lbitem, item, null, null);
-                                                                                                                            if (bcubic == true) {
+                            if (checkmodelConvenient(lbitem, item, null, null)) {
+                                if (checkcategoryConvenient(lbitem, item, null, null)) {
+                                    if (checktransmissiontypeConvenient(lbitem, item, null, null)) {
+                                        if (checkfuelConvenient(lbitem, item, null, null)) {
+                                            if (checkstatusConvenient(lbitem, item, null, null)) {
+                                                if (checkcolorConvenient(lbitem, item, null, null)) {
+                                                    if (checkaircondConvenient(lbitem, item, null, null)) {
+                                                        if (checkcemissionclassConvenient(lbitem, item, null, null)) {
+                                                            if (checkcemissionstickerConvenient(lbitem, item, null, null)) {
+                                                                if (checkgeneralinspectionConvenient(lbitem, item, null, null)) {
+                                                                    if (checkdoorsConvenient(lbitem, item, null, null)) {
+                                                                        if (checkpreviousownerConvenient(lbitem, item, null, null)) {
+                                                                            if (checkinteriormaterialConvenient(lbitem, item, null, null)) {
+                                                                                if (checkinteriorcolorConvenient(lbitem, item, null, null)) {
+                                                                                    if (checkdamageConvenient(lbitem, item, null, null)) {
+                                                                                        if (checkvendorConvenient(lbitem, item, null, null)) {
+                                                                                            if (checkexchangeConvenient(lbitem, item, null, null)) {
+                                                                                                if (checkregulateConvenient(lbitem, item, null, null)) {
+                                                                                                    if (checkadsConvenient(lbitem, item, null, null)) {
+                                                                                                        if (checkpriceConvenient(lbitem, item, null, null)) {
+                                                                                                            if (checkFirstRegistrationConvenient(lbitem, item, null, null)) {
+                                                                                                                if (checkMealageConvenient(lbitem, item, null, null)) {
+                                                                                                                    if (checkPerformanceConvenient(lbitem, item, null, null)) {
+                                                                                                                        if (checkSeatsConvenient(lbitem, item, null, null)) {
+                                                                                                                            if (checkCubicCapacityConvenient(lbitem, item, null, null)) {
                                                                                                                                 // The vehicle class check is applied here only.
                                                                                                                                 // Listings from the other two sources go straight
                                                                                                                                 // from engine size to equipment without it.
-                                                                                                                                bool bvehicleclass = checkvehicleclassConvenient(lbitem, item, null, null);
-                                                                                                                                if (bvehicleclass == true) {
-                                                                                                                                    bool bEquipments = checkEquipments(lbitem, item, null, null);
-                                                                                                                                    if (bEquipments == true) {
-                                                                                                                                        bool bmetalic = checkmetalicConvenient(lbitem, item, null, null);
-                                                                                                                                        if (bmetalic == true) {
+                                                                                                                                if (checkvehicleclassConvenient(lbitem, item, null, null)) {
+                                                                                                                                    if (checkEquipments(lbitem, item, null, null)) {
+                                                                                                                                        if (checkmetalicConvenient(lbitem, item, null, null)) {
                                                                                                                                             status = true;
                                                                                                                                         }
                                                                                                                                     }
@@ -157,8 +128,7 @@ namespace GalmeTo.Forms.login {
                 #region //Szures
                 // Same make lookup and "all makes" fallback as for the first source.
                 if (AssistantClass.DicFilterSubList.ContainsKey(ebayitem.ad.make.ToLower()) || AssistantClass.DicFilterSubList.ContainsKey("all makes")) {
-                    bool b = AssistantClass.DicFilterSubList.ContainsKey(ebayitem.ad.make.ToLower());
-                    if (b == true) {
+                    if (AssistantClass.DicFilterSubList.ContainsKey(ebayitem.ad.make.ToLower())) {
                         lbfilter = AssistantClass.DicFilterSubList[ebayitem.ad.make.ToLower()];
                         if (lbfilter.Count == 0 && AssistantClass.DicFilterSubList.ContainsKey("all makes")) {
                             lbfilter = AssistantClass.DicFilterSubList["all makes"];
@@ -174,60 +144,33 @@ namespace GalmeTo.Forms.login {
 
                             // Same chain as for the first source, with the listing passed in the
                             // second argument slot. Vehicle class is not part of this chain.
-                            bool bmodel = checkmodelConvenient(lbitem, null, ebayitem, null);
-                            if (bmodel == true) {
-                                bool bcategory = checkcategoryConvenient(lbitem, null, ebayitem, null);
-                                if (bcategory == true) {
-                                    bool btransmissiontype = checktransmissiontypeConvenient(lbitem, null, ebayitem, null);
-                                    if (btransmissiontype == true) {
-                                        bool bfuel = checkfuelConvenient(lbitem, null, ebayitem, null);
-                                        if (bfuel == true) {
-                                            bool bstatus = checkstatusConvenient(lbitem, null, ebayitem, null);
-                                            if (bstatus == true) {
-                                                bool bcolor = checkcolorConvenient(lbitem, null, ebayitem, null);
-                                                if (bcolor == true) {
-                                                    bool baircond = checkaircondConvenient(lbitem, null, ebayitem, null);
-                                                    if (baircond == true) {
-                                                        bool bemissionclass = checkcemissionclassConvenient(lbitem, null, ebayitem, null);
-                                                        if (bemissionclass == true) {
-                                                            bool bcemissionsticker = checkcemissionstickerConvenient(lbitem, null, ebayitem, null);
-                                                            if (bcemissionsticker == true) {
-                                                                bool bgeneralitem = checkgeneralinspectionConvenient(lbitem, null, ebayitem, null);
-                                                                if (bgeneralitem == true) {
-                                                                    bool bdoors = checkdoorsConvenient(lbitem, null, ebayitem, null);
-                                                                    if (bdoors == true) {
-                                                                        bool bpreviousowner = checkpreviousownerConvenient(lbitem, null, ebayitem, null);
-                                                                        if (bpreviousowner == true) {
-                                                                            bool binteriormaterial = checkinteriormaterialConvenient(lbitem, null, ebayitem, null);
-                                                                            if (binteriormaterial == true) {
-                                                                                bool binteriorcolor = checkinteriorcolorConvenient(lbitem, null, ebayitem, null);
-                                                                                if (binteriorcolor == true) {
-                                                                                    bool bdamage = checkdamageConvenient(lbitem, null, ebayitem, null);
-                                                                                    if (bdamage == true) {
-                                                                                        bool bvendor = checkvendorConvenient(lbitem, null, ebayitem, null);
-                                                                                        if (bvendor == true) {
-                                                                                            bool bexchange = checkexchangeConvenient(lbitem, null, ebayitem, null);
-                                                                                            if (bexchange == true) {
-                                                                                                bool bregulated = checkregulateConvenient(lbitem, null, ebayitem, null);
-                                                                                                if (bregulated == true) {
-                                                                                                    bool bads = checkadsConvenient(lbitem, null, ebayitem, null);
-                                                                                                    if (bads == true) {
-                                                                                                        bool bprice = checkpriceConvenient(lbitem, null, ebayitem, null);
-                                                                                                        if (bprice == true) {
-                                                                                                            bool bFirstRegistration = checkFirstRegistrationConvenient(lbitem, null, ebayitem, null);
-                                                                                                            if (bFirstRegistration == true) {
-                                                                                                                bool bemeasage = checkMealageConvenient(lbitem, null, ebayitem, null);
-                                                                                                                if (bemeasage == true) {
-                                                                                                                    bool bperformance = checkPerformanceConvenient(lbitem, null, ebayitem, null);
-                                                                                                                    if (bperformance == true) {
-                                                                                                                        bool bseats = checkSeatsConvenient(lbitem, null, ebayitem, null);
-                                                                                                                        if (bseats == true) {
-                                                                                                                            bool bcubic = checkCubicCapacityConvenient(lbitem, null, ebayitem, null);
-                                                                                                                            if (bcubic == true) {
-                                                                                                                                bool bEquipments = checkEquipments(lbitem, null, ebayitem, null);
-                                                                                                                                if (bEquipments == true) {
-                                                                                                                                    bool bmetalic = checkmetalicConvenient(lbitem, null, ebayitem, null);
-                                                                                                                                    if (bmetalic == true) {
+                            if (checkmodelConvenient(lbitem, null, ebayitem, null)) {
+                                if (checkcategoryConvenient(lbitem, null, ebayitem, null)) {
+                                    if (checktransmissiontypeConvenient(lbitem, null, ebayitem, null)) {
+                                        if (checkfuelConvenient(lbitem, null, ebayitem, null)) {
+                                            if (checkstatusConvenient(lbitem, null, ebayitem, null)) {
+                                                if (checkcolorConvenient(lbitem, null, ebayitem, null)) {
+                                                    if (checkaircondConvenient(lbitem, null, ebayitem, null)) {
+                                                        if (checkcemissionclassConvenient(lbitem, null, ebayitem, null)) {
+                                                            if (checkcemissionstickerConvenient(lbitem, null, ebayitem, null)) {
+                                                                if (checkgeneralinspectionConvenient(lbitem, null, ebayitem, null)) {
+                                                                    if (checkdoorsConvenient(lbitem, null, ebayitem, null)) {
+                                                                        if (checkpreviousownerConvenient(lbitem, null, ebayitem, null)) {
+                                                                            if (checkinteriormaterialConvenient(lbitem, null, ebayitem, null)) {
+                                                                                if (checkinteriorcolorConvenient(lbitem, null, ebayitem, null)) {
+                                                                                    if (checkdamageConvenient(lbitem, null, ebayitem, null)) {
+                                                                                        if (checkvendorConvenient(lbitem, null, ebayitem, null)) {
+                                                                                            if (checkexchangeConvenient(lbitem, null, ebayitem, null)) {
+                                                                                                if (checkregulateConvenient(lbitem, null, ebayitem, null)) {
+                                                                                                    if (checkadsConvenient(lbitem, null, ebayitem, null)) {
+                                                                                                        if (checkpriceConvenient(lbitem, null, ebayitem, null)) {
+                                                                                                            if (checkFirstRegistrationConvenient(lbitem, null, ebayitem, null)) {
+                                                                                                                if (checkMealageConvenient(lbitem, null, ebayitem, null)) {
+                                                                                                                    if (checkPerformanceConvenient(lbitem, null, ebayitem, null)) {
+                                                                                                                        if (checkSeatsConvenient(lbitem, null, ebayitem, null)) {
+                                                                                                                            if (checkCubicCapacityConvenient(lbitem, null, ebayitem, null)) {
+                                                                                                                                if (checkEquipments(lbitem, null, ebayitem, null)) {
+                                                                                                                                    if (checkmetalicConvenient(lbitem, null, ebayitem, null)) {
                                                                                                                                         status = true;
                                                                                                                                     }
                                                                                                                                 }
@@ -264,8 +207,7 @@ namespace GalmeTo.Forms.login {
                 #region //Szures
                 // Same make lookup and "all makes" fallback as for the first source.
                 if (AssistantClass.DicFilterSubList.ContainsKey(autoscoutitem.ad.make.ToLower()) || AssistantClass.DicFilterSubList.ContainsKey("all makes")) {
-                    bool b = AssistantClass.DicFilterSubList.ContainsKey(autoscoutitem.ad.make.ToLower());
-                    if (b == true) {
+                    if (AssistantClass.DicFilterSubList.ContainsKey(autoscoutitem.ad.make.ToLower())) {
                         lbfilter = AssistantClass.DicFilterSubList[autoscoutitem.ad.make.ToLower()];
                         if (lbfilter.Count == 0 && AssistantClass.DicFilterSubList.ContainsKey("all makes")) {
                             lbfilter = AssistantClass.DicFilterSubList["all makes"];
@@ -281,60 +223,33 @@ namespace GalmeTo.Forms.login {
 
                             // Same chain again, with the listing passed in the third slot. Like
                             // the second source, it has no vehicle class check.
-                            bool bmodel = checkmodelConvenient(lbitem, null, null, autoscoutitem);
-                            if (bmodel == true) {
-                                bool bcategory = checkcategoryConvenient(lbitem, null, null, autoscoutitem);
-                                if (bcategory == true) {
-                                    bool btransmissiontype = checktransmissiontypeConvenient(lbitem, null, null, autoscoutitem);
-                                    if (btransmissiontype == true) {
-                                        bool bfuel = checkfuelConvenient(lbitem, null, null, autoscoutitem);
-                                        if (bfuel == true) {
-                                            bool bstatus = checkstatusConvenient(lbitem, null, null, autoscoutitem);
-                                            if (bstatus == true) {
-                                                bool bcolor = checkcolorConvenient(lbitem, null, null, autoscoutitem);
-                                                if (bcolor == true) {
-                                                    bool baircond = checkaircondConvenient(lbitem, null, null, autoscoutitem);
-                                                    if (baircond == true) {
-                                                        bool bemissionclass = checkcemissionclassConvenient(lbitem, null, null, autoscoutitem);
-                                                        if (bemissionclass == true) {
-                                                            bool bcemissionsticker = checkcemissionstickerConvenient(lbitem, null, null, autoscoutitem);
-                                                            if (bcemissionsticker == true) {
-                                                                bool bgeneralitem = checkgeneralinspectionConvenient(lbitem, null,null, autoscoutitem);
-                                                                if (bgeneralitem == true) {
-                                                                    bool bdoors = checkdoorsConvenient(lbitem, null, null, autoscoutitem);
-                                                                    if (bdoors == true) {
-                                                                        bool bpreviousowner = checkpreviousownerConvenient(lbitem, null, null, autoscoutitem);
-                                                                        if (bpreviousowner == true) {
-                                                                            bool binteriormaterial = checkinteriormaterialConvenient(lbitem, null, null, autoscoutitem);
-                                                                            if (binteriormaterial == true) {
-                                                                                bool binteriorcolor = checkinteriorcolorConvenient(lbitem, null, null, autoscoutitem);
-                                                                                if (binteriorcolor == true) {
-                                                                                    bool bdamage = checkdamageConvenient(lbitem, null, null, autoscoutitem);
-                                                                                    if (bdamage == true) {
-                                                                                        bool bvendor = checkvendorConvenient(lbitem, null, null, autoscoutitem);
-                                                                                        if (bvendor == true) {
-                                                                                            bool bexchange = checkexchangeConvenient(lbitem, null, null, autoscoutitem);
-                                                                                            if (bexchange == true) {
-                                                                                                bool bregulated = checkregulateConvenient(lbitem, null, null, autoscoutitem);
-                                                                                                if (bregulated == true) {
-                                                                                                    bool bads = checkadsConvenient(lbitem,  null, null , autoscoutitem);
-                                                                                                    if (bads == true) {
-                                                                                                        bool bprice = checkpriceConvenient(lbitem, null, null, autoscoutitem);
-                                                                                                        if (bprice == true) {
-                                                                                                            bool bFirstRegistration = checkFirstRegistrationConvenient(lbitem, null, null, autoscoutitem);
-                                                                                                            if (bFirstRegistration == true) {
-                                                                                                                bool bemeasage = checkMealageConvenient(lbitem, null, null, autoscoutitem);
-                                                                                                                if (bemeasage == true) {
-                                                                                                                    bool bperformance = checkPerformanceConvenient(lbitem, null, null, autoscoutitem);
-                                                                                                                    if (bperformance == true) {
-                                                                                                                        bool bseats = checkSeatsConvenient(lbitem, null, null, autoscoutitem);
-                                                                                                                        if (bseats == true) {
-                                                                                                                            bool bcubic = checkCubicCapacityConvenient(lbitem, null, null, autoscoutitem);
-                                                                                                                            if (bcubic == true) {
-                                                                                                                                bool bEquipments = checkEquipments(lbitem, null, null, autoscoutitem);
-                                                                                                                                if (bEquipments == true) {
-                                                                                                                                    bool bmetalic = checkmetalicConvenient(lbitem, null, null, autoscoutitem);
-                                                                                                                                    if (bmetalic == true) {
+                            if (checkmodelConvenient(lbitem, null, null, autoscoutitem)) {
+                                if (checkcategoryConvenient(lbitem, null, null, autoscoutitem)) {
+                                    if (checktransmissiontypeConvenient(lbitem, null, null, autoscoutitem)) {
+                                        if (checkfuelConvenient(lbitem, null, null, autoscoutitem)) {
+                                            if (checkstatusConvenient(lbitem, null, null, autoscoutitem)) {
+                                                if (checkcolorConvenient(lbitem, null, null, autoscoutitem)) {
+                                                    if (checkaircondConvenient(lbitem, null, null, autoscoutitem)) {
+                                                        if (checkcemissionclassConvenient(lbitem, null, null, autoscoutitem)) {
+                                                            if (checkcemissionstickerConvenient(lbitem, null, null, autoscoutitem)) {
+                                                                if (checkgeneralinspectionConvenient(lbitem, null,null, autoscoutitem)) {
+                                                                    if (checkdoorsConvenient(lbitem, null, null, autoscoutitem)) {
+                                                                        if (checkpreviousownerConvenient(lbitem, null, null, autoscoutitem)) {
+                                                                            if (checkinteriormaterialConvenient(lbitem, null, null, autoscoutitem)) {
+                                                                                if (checkinteriorcolorConvenient(lbitem, null, null, autoscoutitem)) {
+                                                                                    if (checkdamageConvenient(lbitem, null, null, autoscoutitem)) {
+                                                                                        if (checkvendorConvenient(lbitem, null, null, autoscoutitem)) {
+                                                                                            if (checkexchangeConvenient(lbitem, null, null, autoscoutitem)) {
+                                                                                                if (checkregulateConvenient(lbitem, null, null, autoscoutitem)) {
+                                                                                                    if (checkadsConvenient(lbitem,  null, null , autoscoutitem)) {
+                                                                                                        if (checkpriceConvenient(lbitem, null, null, autoscoutitem)) {
+                                                                                                            if (checkFirstRegistrationConvenient(lbitem, null, null, autoscoutitem)) {
+                                                                                                                if (checkMealageConvenient(lbitem, null, null, autoscoutitem)) {
+                                                                                                                    if (checkPerformanceConvenient(lbitem, null, null, autoscoutitem)) {
+                                                                                                                        if (checkSeatsConvenient(lbitem, null, null, autoscoutitem)) {
+                                                                                                                            if (checkCubicCapacityConvenient(lbitem, null, null, autoscoutitem)) {
+                                                                                                                                if (checkEquipments(lbitem, null, null, autoscoutitem)) {
+                                                                                                                                    if (checkmetalicConvenient(lbitem, null, null, autoscoutitem)) {
                                                                                                                                         status = true;
                                                                                                                                     }
                                                                                                                                 }
