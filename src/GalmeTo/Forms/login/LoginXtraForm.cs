@@ -102,8 +102,7 @@ namespace GalmeTo.Forms.login
                         // ID arrives later.
                         if (!Valtatro.Class.Tools.AssistantClass.ListOfID.Contains(objectdes.EbayAdId))
                         {
-                            bool MyCheck = checkinfilter(null, objectdes, null);
-                            if (MyCheck)
+                            if (checkinfilter(null, objectdes, null))
                             {
                                 // The ID is recorded before the add is queued, so a repeated frame
                                 // arriving while AddEbayCarToList runs is skipped rather than
@@ -123,8 +122,7 @@ namespace GalmeTo.Forms.login
                         // then queue the add.
                         if (!Valtatro.Class.Tools.AssistantClass.ListOfID.Contains(objectdes.AutoscoutAdId))
                         {
-                            bool MyCheck = checkinfilter(null, null, objectdes);
-                            if (MyCheck)
+                            if (checkinfilter(null, null, objectdes))
                             {
                                 Valtatro.Class.Tools.AssistantClass.ListOfID.Add(objectdes.AutoscoutAdId);
                                 Task.Run(() => AddAutoscoutCarToList(objectdes));
@@ -138,8 +136,7 @@ namespace GalmeTo.Forms.login
                         // Same order as the eBay branch, keyed on mobileAdId.
                         if (!Valtatro.Class.Tools.AssistantClass.ListOfID.Contains(objectdes.mobileAdId))
                         {
-                            bool MyCheck = checkinfilter(objectdes, null, null);
-                            if (MyCheck)
+                            if (checkinfilter(objectdes, null, null))
                             {
                                 Valtatro.Class.Tools.AssistantClass.ListOfID.Add(objectdes.mobileAdId);
                                 Task.Run(() => AddMobileCarToList(objectdes));
@@ -164,8 +161,7 @@ namespace GalmeTo.Forms.login
                     // server's values ignoring case. Only then are the server values written and
                     // saved. On a mismatch the stored settings are kept and MyZipCode falls back
                     // to the stored postal code.
-                    bool MyCheck = checkUserInfo(objectdes);
-                    if (MyCheck)
+                    if (checkUserInfo(objectdes))
                     {
                         // Stored as first name, one space, last name, the same form checkUserInfo
                         // compares against.
@@ -192,7 +188,6 @@ namespace GalmeTo.Forms.login
                 {
                     // The reason is set before the box and Close, so it already holds "Login
                     // Ended" while the form is closing.
-                    disconnectedmsg = string.Empty;
                     disconnectedmsg = "Login Ended";
                     MessageBox.Show(AssistantClass.deDict["loginendedmessage"], "SellaLio Software", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     this.Close();
@@ -200,7 +195,6 @@ namespace GalmeTo.Forms.login
                 else if (e.Text.Contains("Connection Loss"))
                 {
                     // Connection loss only records the reason; the window stays open.
-                    disconnectedmsg = string.Empty;
                     disconnectedmsg = "Connection Loss";
                 }
             }
@@ -234,8 +228,7 @@ namespace GalmeTo.Forms.login
                         var objectdes = Newtonsoft.Json.JsonConvert.DeserializeObject<RootobjectEbay>(formatted);
                         if (!Valtatro.Class.Tools.AssistantClass.ListOfID.Contains(objectdes.EbayAdId))
                         {
-                            bool MyCheck = checkinfilter(null, objectdes, null);
-                            if (MyCheck)
+                            if (checkinfilter(null, objectdes, null))
                             {
                                 Valtatro.Class.Tools.AssistantClass.ListOfID.Add(objectdes.EbayAdId);
                                 Task.Run(() => AddEbayCarToList(objectdes));
@@ -248,8 +241,7 @@ namespace GalmeTo.Forms.login
                         var objectdes = Newtonsoft.Json.JsonConvert.DeserializeObject<AutoscountRootobject>(formatted);
                         if (!Valtatro.Class.Tools.AssistantClass.ListOfID.Contains(objectdes.AutoscoutAdId))
                         {
-                            bool MyCheck = checkinfilter(null, null, objectdes);
-                            if (MyCheck)
+                            if (checkinfilter(null, null, objectdes))
                             {
                                 Valtatro.Class.Tools.AssistantClass.ListOfID.Add(objectdes.AutoscoutAdId);
                                 Task.Run(() => AddAutoscoutCarToList(objectdes));
@@ -262,8 +254,7 @@ namespace GalmeTo.Forms.login
                         var objectdes = Newtonsoft.Json.JsonConvert.DeserializeObject<Rootobject>(formatted);
                         if (!Valtatro.Class.Tools.AssistantClass.ListOfID.Contains(objectdes.mobileAdId))
                         {
-                            bool MyCheck = checkinfilter(objectdes, null, null);
-                            if (MyCheck)
+                            if (checkinfilter(objectdes, null, null))
                             {
                                 Valtatro.Class.Tools.AssistantClass.ListOfID.Add(objectdes.mobileAdId);
                                 Task.Run(() => AddMobileCarToList(objectdes));
@@ -284,8 +275,7 @@ namespace GalmeTo.Forms.login
                     var jsonObject = Newtonsoft.Json.Linq.JObject.Parse(payload);
                     var formatted = jsonObject.ToString();
                     var objectdes = Newtonsoft.Json.JsonConvert.DeserializeObject<RootobjectUserInfo>(formatted);
-                    bool MyCheck = checkUserInfo(objectdes);
-                    if (MyCheck)
+                    if (checkUserInfo(objectdes))
                     {
                         Valtatro.SettingsClient.Default.Name = objectdes.FirstName + " " + objectdes.LastName;
                         Valtatro.SettingsClient.Default.Country = objectdes.Country;
@@ -305,14 +295,12 @@ namespace GalmeTo.Forms.login
                 }
                 else if (e.Text.Contains("Login Ended"))
                 {
-                    disconnectedmsg = string.Empty;
                     disconnectedmsg = "Login Ended";
                     MessageBox.Show(AssistantClass.deDict["loginendedmessage"], "SellaLio Software", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     this.Close();
                 }
                 else if (e.Text.Contains("Connection Loss"))
                 {
-                    disconnectedmsg = string.Empty;
                     disconnectedmsg = "Connection Loss";
                 }
             }
@@ -345,8 +333,7 @@ namespace GalmeTo.Forms.login
                         var objectdes = Newtonsoft.Json.JsonConvert.DeserializeObject<RootobjectEbay>(formatted);
                         if (!Valtatro.Class.Tools.AssistantClass.ListOfID.Contains(objectdes.EbayAdId))
                         {
-                            bool MyCheck = checkinfilter(null, objectdes, null);
-                            if (MyCheck)
+                            if (checkinfilter(null, objectdes, null))
                             {
                                 Valtatro.Class.Tools.AssistantClass.ListOfID.Add(objectdes.EbayAdId);
                                 Task.Run(() => AddEbayCarToList(objectdes));
@@ -359,8 +346,7 @@ namespace GalmeTo.Forms.login
                         var objectdes = Newtonsoft.Json.JsonConvert.DeserializeObject<AutoscountRootobject>(formatted);
                         if (!Valtatro.Class.Tools.AssistantClass.ListOfID.Contains(objectdes.AutoscoutAdId))
                         {
-                            bool MyCheck = checkinfilter(null, null, objectdes);
-                            if (MyCheck)
+                            if (checkinfilter(null, null, objectdes))
                             {
                                 Valtatro.Class.Tools.AssistantClass.ListOfID.Add(objectdes.AutoscoutAdId);
                                 Task.Run(() => AddAutoscoutCarToList(objectdes));
@@ -373,8 +359,7 @@ namespace GalmeTo.Forms.login
                         var objectdes = Newtonsoft.Json.JsonConvert.DeserializeObject<Rootobject>(formatted);
                         if (!Valtatro.Class.Tools.AssistantClass.ListOfID.Contains(objectdes.mobileAdId))
                         {
-                            bool MyCheck = checkinfilter(objectdes, null, null);
-                            if (MyCheck)
+                            if (checkinfilter(objectdes, null, null))
                             {
                                 Valtatro.Class.Tools.AssistantClass.ListOfID.Add(objectdes.mobileAdId);
                                 Task.Run(() => AddMobileCarToList(objectdes));
@@ -395,8 +380,7 @@ namespace GalmeTo.Forms.login
                     var jsonObject = Newtonsoft.Json.Linq.JObject.Parse(payload);
                     var formatted = jsonObject.ToString();
                     var objectdes = Newtonsoft.Json.JsonConvert.DeserializeObject<RootobjectUserInfo>(formatted);
-                    bool MyCheck = checkUserInfo(objectdes);
-                    if (MyCheck)
+                    if (checkUserInfo(objectdes))
                     {
                         Valtatro.SettingsClient.Default.Name = objectdes.FirstName + " " + objectdes.LastName;
                         Valtatro.SettingsClient.Default.Country = objectdes.Country;
@@ -416,14 +400,12 @@ namespace GalmeTo.Forms.login
                 }
                 else if (e.Text.Contains("Login Ended"))
                 {
-                    disconnectedmsg = string.Empty;
                     disconnectedmsg = "Login Ended";
                     MessageBox.Show(AssistantClass.deDict["loginendedmessage"], "SellaLio Software", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     this.Close();
                 }
                 else if (e.Text.Contains("Connection Loss"))
                 {
-                    disconnectedmsg = string.Empty;
                     disconnectedmsg = "Connection Loss";
                 }
             }
