@@ -94,7 +94,6 @@ namespace Valtatro.Class.Tools
         {
             MemoryStream ms = new MemoryStream();
             image.Save(ms, System.Drawing.Imaging.ImageFormat.Gif);
-            ms.ToArray();
             return ms.ToArray();
         }
 
@@ -131,11 +130,8 @@ namespace Valtatro.Class.Tools
         /// </summary>
         public string GetDistance(string Locationzipcode, string myzipcode, List<Koord> ListKoord)
         {
-            Koord locationkoord = new Koord();
-            Koord myzipkoord = new Koord();
-
-            locationkoord = ListKoord.Where(i => i.ZipCode == Locationzipcode).FirstOrDefault();
-            myzipkoord = ListKoord.Where(i => i.ZipCode == myzipcode).FirstOrDefault();
+            Koord locationkoord = ListKoord.Where(i => i.ZipCode == Locationzipcode).FirstOrDefault();
+            Koord myzipkoord = ListKoord.Where(i => i.ZipCode == myzipcode).FirstOrDefault();
 
             if (locationkoord != null && myzipkoord != null)
             {
@@ -193,25 +189,22 @@ namespace Valtatro.Class.Tools
         {
             char unit = 'K';
 
-            Koord location = new Koord();
-            Koord my = new Koord();
-
-            location = ListKoord.Where(i => i.ZipCode == Locationzipcode).FirstOrDefault();
-            my = ListKoord.Where(i => i.ZipCode == myzipcode).FirstOrDefault();
+            Koord location = ListKoord.Where(i => i.ZipCode == Locationzipcode).FirstOrDefault();
+            Koord my = ListKoord.Where(i => i.ZipCode == myzipcode).FirstOrDefault();
 
             if (location != null && my != null)
             {
-                double myLatitude = (3.1415926535897931 * (double)my.Width) / 180.0;
-                double locationLatitude = (3.1415926535897931 * (double)location.Width) / 180.0;
+                double myLatitude = (Math.PI * my.Width) / 180.0;
+                double locationLatitude = (Math.PI * location.Width) / 180.0;
                 double theta = my.Lenght - location.Lenght;
-                double radTheta = ((3.1415926535897931 * theta) / 180.0);
+                double radTheta = ((Math.PI * theta) / 180.0);
 
                 double dist = (Math.Sin(myLatitude) * Math.Sin(locationLatitude)) + (Math.Cos(myLatitude) * Math.Cos(locationLatitude) * Math.Cos(radTheta));
                 // Rounding can push the cosine of two equal points just above 1.
                 dist = Math.Acos(Math.Min(dist, 1.0));
                 // Radians to degrees, then 60 nautical miles per degree, then statute miles.
                 // Example: 1° of arc gives 60, then 69.09 mi, then 111.19 km.
-                dist = (dist * 180.0) / 3.1415926535897931;
+                dist = (dist * 180.0) / Math.PI;
                 dist = (dist * 60.0) * 1.1515;
 
                 switch (unit)
