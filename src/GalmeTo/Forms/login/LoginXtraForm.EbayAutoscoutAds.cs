@@ -287,7 +287,7 @@ namespace GalmeTo.Forms.login
                 string pattern = @"\d+";
                 string years = Regex.Match(objectdes.ad.huTo, pattern).Value;
 
-                carDet.GeneralInspectionAt = years + month.ToString();
+                carDet.GeneralInspectionAt = years + month;
             }
             else
             {
@@ -432,9 +432,8 @@ namespace GalmeTo.Forms.login
 
             // get location from zip code
 
-            Valtatro.Class.Objects.Koord koord = new Valtatro.Class.Objects.Koord();
             // The zip code must equal a KoordList entry exactly. With no match, City is "".
-            koord = Valtatro.Class.Tools.AssistantClass.KoordList.Where(i => i.ZipCode == carDet.ZipCode).FirstOrDefault();
+            Valtatro.Class.Objects.Koord koord = Valtatro.Class.Tools.AssistantClass.KoordList.Where(i => i.ZipCode == carDet.ZipCode).FirstOrDefault();
             if (koord != null)
             {
                 carDet.City = koord.Location;
@@ -676,7 +675,7 @@ namespace GalmeTo.Forms.login
 
                 // Single throws unless exactly one MainForm is open. The catch then skips the
                 // refresh, but the car stays in CarList.
-                MainForm frm = (MainForm)System.Windows.Forms.Application.OpenForms.OfType<MainForm>().Single();
+                MainForm frm = System.Windows.Forms.Application.OpenForms.OfType<MainForm>().Single();
 
                  frm.loadresults();
 
@@ -843,7 +842,7 @@ namespace GalmeTo.Forms.login
 
             try
             {
-                MainForm frm = (MainForm)System.Windows.Forms.Application.OpenForms.OfType<MainForm>().Single();
+                MainForm frm = System.Windows.Forms.Application.OpenForms.OfType<MainForm>().Single();
                 frm.loadresults();
             }
             catch (Exception)

@@ -202,7 +202,7 @@ namespace GalmeTo.Forms.login
                     // The first run of digits is taken as the year, e.g. "August 2026" gives
                     // "2026" and then "202608".
                     string year = Regex.Match(ebayitem.ad.huTo, @"\d+").Value;
-                    itemgeneralinspection = year + month.ToString();
+                    itemgeneralinspection = year + month;
                 }
             }
             else

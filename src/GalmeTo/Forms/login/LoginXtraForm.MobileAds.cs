@@ -574,8 +574,7 @@ namespace GalmeTo.Forms.login
 
             // The city comes from the first KoordList entry whose ZipCode matches exactly. No
             // match gives an empty city, and Location then ends with a space.
-            var koord = new Koord();
-            koord = AssistantClass.KoordList.Where(i => i.ZipCode == mycar.ZipCode).FirstOrDefault();
+            var koord = AssistantClass.KoordList.Where(i => i.ZipCode == mycar.ZipCode).FirstOrDefault();
 
             if (koord != null)
             {
@@ -783,7 +782,7 @@ namespace GalmeTo.Forms.login
             // or more than one. That exception is swallowed, so the refresh is simply skipped.
             try
             {
-                MainForm main = (MainForm)Application.OpenForms.OfType<MainForm>().Single();
+                MainForm main = Application.OpenForms.OfType<MainForm>().Single();
                 main.loadresults();
             }
             catch
@@ -904,8 +903,7 @@ namespace GalmeTo.Forms.login
                     // LocalEndPoint then holds the outgoing interface's address.
                     s.Connect(Valtatro.SettingsClient.Default.IpRouteHost, 65530);
                     IPEndPoint endPoint = s.LocalEndPoint as IPEndPoint;
-                    var address = endPoint.Address.ToString();
-                    return (address.ToString());
+                    return endPoint.Address.ToString();
                 }
             }
             catch (Exception)

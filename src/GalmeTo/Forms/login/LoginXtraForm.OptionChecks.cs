@@ -142,8 +142,7 @@ namespace GalmeTo.Forms.login
 
             // Only a filter asking for metallic restricts anything. False means no preference, so
             // every listing passes.
-            var metalicck = itemfilter.Metallic;
-            if (!metalicck) return true;
+            if (!itemfilter.Metallic) return true;
             if (itemfilter.Metallic == true && metalic == false) return false;
             if (itemfilter.Metallic == true && metalic == true) return true;
             if (itemfilter.Metallic == false && metalic == true) return false;

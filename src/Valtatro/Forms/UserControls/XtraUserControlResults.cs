@@ -403,8 +403,7 @@ namespace Valtatro.Forms.UserControls
                 {
                     socket.Connect(SettingsClient.Default.IpRouteHost, 65530);
                     var endPoint = socket.LocalEndPoint as IPEndPoint;
-                    string ip = endPoint.Address.ToString();
-                    return ip.ToString(); ;
+                    return endPoint.Address.ToString();
                 }
             }
             catch (Exception)
@@ -429,10 +428,9 @@ namespace Valtatro.Forms.UserControls
             {
                 return;
             }
-            UdpDevice udpDevice = new UdpDevice();
             // Updates the state of a known device by matching its IP; an unknown IP is added as a
             // new device.
-            udpDevice = AssistantClass.udpdevices.Where(i => i.IP == messagesplited[0]).FirstOrDefault();
+            UdpDevice udpDevice = AssistantClass.udpdevices.Where(i => i.IP == messagesplited[0]).FirstOrDefault();
             if (udpDevice != null)
             {
                 udpDevice.State = messagesplited[1];
@@ -825,8 +823,7 @@ namespace Valtatro.Forms.UserControls
                             // an installed program's display name contains "Phoner".
                             if (AssistantClass.myPhoner == null)
                             {
-                                bool installedPhoner = checkInstalled("Phoner");
-                                if (installedPhoner)
+                                if (checkInstalled("Phoner"))
                                 {
                                     AssistantClass.myPhoner = new CPhoner();
                                 }
