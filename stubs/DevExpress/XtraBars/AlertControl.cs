@@ -51,11 +51,11 @@ namespace DevExpress.XtraBars.Alerter
             alert.Location = new Point(area.Right - alert.Width - 8, area.Bottom - alert.Height - 8);
             if (image != null)
                 alert.Controls.Add(new PictureBox { Image = image, Dock = DockStyle.Left, Width = 48, SizeMode = PictureBoxSizeMode.Zoom });
-            Label caption1 = new Label { Text = caption, Dock = DockStyle.Top, Font = AppearanceCaption.Font, AutoSize = false, Height = 24 };
-            Label text1 = new Label { Text = text, Dock = DockStyle.Fill, Font = AppearanceText.Font };
-            alert.Controls.Add(text1);
-            alert.Controls.Add(caption1);
-            text1.BringToFront();
+            Label captionLabel = new Label { Text = caption, Dock = DockStyle.Top, Font = AppearanceCaption.Font, AutoSize = false, Height = 24 };
+            Label textLabel = new Label { Text = text, Dock = DockStyle.Fill, Font = AppearanceText.Font };
+            alert.Controls.Add(textLabel);
+            alert.Controls.Add(captionLabel);
+            textLabel.BringToFront();
 
             Timer timer = new Timer { Interval = Math.Max(1, AutoFormDelay) };
             timer.Tick += (s, e) => { timer.Stop(); timer.Dispose(); alert.Close(); };

@@ -26,7 +26,7 @@ namespace GalmeTo.Forms.login {
         /// </summary>
         private bool checkinfilter(Rootobject item, RootobjectEbay ebayitem, AutoscountRootobject autoscoutitem) {
             bool status = false;
-            List<FilterResult> lbfilter = new List<FilterResult>();
+            List<FilterResult> filters = new List<FilterResult>();
 
             if (item != null) {
                 #region //Szures
@@ -35,24 +35,24 @@ namespace GalmeTo.Forms.login {
                 // of its own.
                 if (AssistantClass.DicFilterSubList.ContainsKey(item.ad.make.ToLower()) || AssistantClass.DicFilterSubList.ContainsKey("all makes")) {
                     if (AssistantClass.DicFilterSubList.ContainsKey(item.ad.make.ToLower())) {
-                        lbfilter = AssistantClass.DicFilterSubList[item.ad.make.ToLower()];
+                        filters = AssistantClass.DicFilterSubList[item.ad.make.ToLower()];
                         // A make that has a key but an empty list is treated like a make with no
                         // list, and the "all makes" list is used instead when there is one.
-                        if (lbfilter.Count == 0 && AssistantClass.DicFilterSubList.ContainsKey("all makes")) {
-                            lbfilter = AssistantClass.DicFilterSubList["all makes"];
+                        if (filters.Count == 0 && AssistantClass.DicFilterSubList.ContainsKey("all makes")) {
+                            filters = AssistantClass.DicFilterSubList["all makes"];
                         }
                     } else {
                         if (AssistantClass.DicFilterSubList.ContainsKey("all makes")) {
-                            lbfilter = AssistantClass.DicFilterSubList["all makes"];
+                            filters = AssistantClass.DicFilterSubList["all makes"];
                         }
                     }
 
-                    if (lbfilter.Count > 0) {
+                    if (filters.Count > 0) {
                         // Filters are alternatives. Status turns true as soon as one filter passes
                         // every check and is never set back to false, so the result is an OR over
                         // the list. The loop carries on through the remaining filters after a
                         // match.
-                        foreach (var lbitem in lbfilter) {
+                        foreach (var filter in filters) {
 
                             // Checks run in a fixed chain, and each one runs only when all before
                             // it passed. For a filter already rejected by an earlier attribute,
@@ -60,37 +60,37 @@ namespace GalmeTo.Forms.login {
                             // price, registration, mileage, power, seats and engine size. Those
                             // range checks and the model check pass a listing that lacks the
                             // attribute, so missing data there never rejects it.
-                            if (checkmodelConvenient(lbitem, item, null, null)) {
-                                if (checkcategoryConvenient(lbitem, item, null, null)) {
-                                    if (checktransmissiontypeConvenient(lbitem, item, null, null)) {
-                                        if (checkfuelConvenient(lbitem, item, null, null)) {
-                                            if (checkstatusConvenient(lbitem, item, null, null)) {
-                                                if (checkcolorConvenient(lbitem, item, null, null)) {
-                                                    if (checkaircondConvenient(lbitem, item, null, null)) {
-                                                        if (checkcemissionclassConvenient(lbitem, item, null, null)) {
-                                                            if (checkcemissionstickerConvenient(lbitem, item, null, null)) {
-                                                                if (checkgeneralinspectionConvenient(lbitem, item, null, null)) {
-                                                                    if (checkdoorsConvenient(lbitem, item, null, null)) {
-                                                                        if (checkpreviousownerConvenient(lbitem, item, null, null)) {
-                                                                            if (checkinteriormaterialConvenient(lbitem, item, null, null)) {
-                                                                                if (checkinteriorcolorConvenient(lbitem, item, null, null)) {
-                                                                                    if (checkdamageConvenient(lbitem, item, null, null)) {
-                                                                                        if (checkvendorConvenient(lbitem, item, null, null)) {
-                                                                                            if (checkexchangeConvenient(lbitem, item, null, null)) {
-                                                                                                if (checkregulateConvenient(lbitem, item, null, null)) {
-                                                                                                    if (checkadsConvenient(lbitem, item, null, null)) {
-                                                                                                        if (checkpriceConvenient(lbitem, item, null, null)) {
-                                                                                                            if (checkFirstRegistrationConvenient(lbitem, item, null, null)) {
-                                                                                                                if (checkMealageConvenient(lbitem, item, null, null)) {
-                                                                                                                    if (checkPerformanceConvenient(lbitem, item, null, null)) {
-                                                                                                                        if (checkSeatsConvenient(lbitem, item, null, null)) {
-                                                                                                                            if (checkCubicCapacityConvenient(lbitem, item, null, null)) {
+                            if (checkmodelConvenient(filter, item, null, null)) {
+                                if (checkcategoryConvenient(filter, item, null, null)) {
+                                    if (checktransmissiontypeConvenient(filter, item, null, null)) {
+                                        if (checkfuelConvenient(filter, item, null, null)) {
+                                            if (checkstatusConvenient(filter, item, null, null)) {
+                                                if (checkcolorConvenient(filter, item, null, null)) {
+                                                    if (checkaircondConvenient(filter, item, null, null)) {
+                                                        if (checkcemissionclassConvenient(filter, item, null, null)) {
+                                                            if (checkcemissionstickerConvenient(filter, item, null, null)) {
+                                                                if (checkgeneralinspectionConvenient(filter, item, null, null)) {
+                                                                    if (checkdoorsConvenient(filter, item, null, null)) {
+                                                                        if (checkpreviousownerConvenient(filter, item, null, null)) {
+                                                                            if (checkinteriormaterialConvenient(filter, item, null, null)) {
+                                                                                if (checkinteriorcolorConvenient(filter, item, null, null)) {
+                                                                                    if (checkdamageConvenient(filter, item, null, null)) {
+                                                                                        if (checkvendorConvenient(filter, item, null, null)) {
+                                                                                            if (checkexchangeConvenient(filter, item, null, null)) {
+                                                                                                if (checkregulateConvenient(filter, item, null, null)) {
+                                                                                                    if (checkadsConvenient(filter, item, null, null)) {
+                                                                                                        if (checkpriceConvenient(filter, item, null, null)) {
+                                                                                                            if (checkFirstRegistrationConvenient(filter, item, null, null)) {
+                                                                                                                if (checkMealageConvenient(filter, item, null, null)) {
+                                                                                                                    if (checkPerformanceConvenient(filter, item, null, null)) {
+                                                                                                                        if (checkSeatsConvenient(filter, item, null, null)) {
+                                                                                                                            if (checkCubicCapacityConvenient(filter, item, null, null)) {
                                                                                                                                 // The vehicle class check is applied here only.
                                                                                                                                 // Listings from the other two sources go straight
                                                                                                                                 // from engine size to equipment without it.
-                                                                                                                                if (checkvehicleclassConvenient(lbitem, item, null, null)) {
-                                                                                                                                    if (checkEquipments(lbitem, item, null, null)) {
-                                                                                                                                        if (checkmetalicConvenient(lbitem, item, null, null)) {
+                                                                                                                                if (checkvehicleclassConvenient(filter, item, null, null)) {
+                                                                                                                                    if (checkEquipments(filter, item, null, null)) {
+                                                                                                                                        if (checkmetalicConvenient(filter, item, null, null)) {
                                                                                                                                             status = true;
                                                                                                                                         }
                                                                                                                                     }
@@ -129,48 +129,48 @@ namespace GalmeTo.Forms.login {
                 // Same make lookup and "all makes" fallback as for the first source.
                 if (AssistantClass.DicFilterSubList.ContainsKey(ebayitem.ad.make.ToLower()) || AssistantClass.DicFilterSubList.ContainsKey("all makes")) {
                     if (AssistantClass.DicFilterSubList.ContainsKey(ebayitem.ad.make.ToLower())) {
-                        lbfilter = AssistantClass.DicFilterSubList[ebayitem.ad.make.ToLower()];
-                        if (lbfilter.Count == 0 && AssistantClass.DicFilterSubList.ContainsKey("all makes")) {
-                            lbfilter = AssistantClass.DicFilterSubList["all makes"];
+                        filters = AssistantClass.DicFilterSubList[ebayitem.ad.make.ToLower()];
+                        if (filters.Count == 0 && AssistantClass.DicFilterSubList.ContainsKey("all makes")) {
+                            filters = AssistantClass.DicFilterSubList["all makes"];
                         }
                     } else {
                         if (AssistantClass.DicFilterSubList.ContainsKey("all makes")) {
-                            lbfilter = AssistantClass.DicFilterSubList["all makes"];
+                            filters = AssistantClass.DicFilterSubList["all makes"];
                         }
                     }
 
-                    if (lbfilter.Count > 0) {
-                        foreach (var lbitem in lbfilter) {
+                    if (filters.Count > 0) {
+                        foreach (var filter in filters) {
 
                             // Same chain as for the first source, with the listing passed in the
                             // second argument slot. Vehicle class is not part of this chain.
-                            if (checkmodelConvenient(lbitem, null, ebayitem, null)) {
-                                if (checkcategoryConvenient(lbitem, null, ebayitem, null)) {
-                                    if (checktransmissiontypeConvenient(lbitem, null, ebayitem, null)) {
-                                        if (checkfuelConvenient(lbitem, null, ebayitem, null)) {
-                                            if (checkstatusConvenient(lbitem, null, ebayitem, null)) {
-                                                if (checkcolorConvenient(lbitem, null, ebayitem, null)) {
-                                                    if (checkaircondConvenient(lbitem, null, ebayitem, null)) {
-                                                        if (checkcemissionclassConvenient(lbitem, null, ebayitem, null)) {
-                                                            if (checkcemissionstickerConvenient(lbitem, null, ebayitem, null)) {
-                                                                if (checkgeneralinspectionConvenient(lbitem, null, ebayitem, null)) {
-                                                                    if (checkdoorsConvenient(lbitem, null, ebayitem, null)) {
-                                                                        if (checkpreviousownerConvenient(lbitem, null, ebayitem, null)) {
-                                                                            if (checkinteriormaterialConvenient(lbitem, null, ebayitem, null)) {
-                                                                                if (checkinteriorcolorConvenient(lbitem, null, ebayitem, null)) {
-                                                                                    if (checkdamageConvenient(lbitem, null, ebayitem, null)) {
-                                                                                        if (checkvendorConvenient(lbitem, null, ebayitem, null)) {
-                                                                                            if (checkexchangeConvenient(lbitem, null, ebayitem, null)) {
-                                                                                                if (checkregulateConvenient(lbitem, null, ebayitem, null)) {
-                                                                                                    if (checkadsConvenient(lbitem, null, ebayitem, null)) {
-                                                                                                        if (checkpriceConvenient(lbitem, null, ebayitem, null)) {
-                                                                                                            if (checkFirstRegistrationConvenient(lbitem, null, ebayitem, null)) {
-                                                                                                                if (checkMealageConvenient(lbitem, null, ebayitem, null)) {
-                                                                                                                    if (checkPerformanceConvenient(lbitem, null, ebayitem, null)) {
-                                                                                                                        if (checkSeatsConvenient(lbitem, null, ebayitem, null)) {
-                                                                                                                            if (checkCubicCapacityConvenient(lbitem, null, ebayitem, null)) {
-                                                                                                                                if (checkEquipments(lbitem, null, ebayitem, null)) {
-                                                                                                                                    if (checkmetalicConvenient(lbitem, null, ebayitem, null)) {
+                            if (checkmodelConvenient(filter, null, ebayitem, null)) {
+                                if (checkcategoryConvenient(filter, null, ebayitem, null)) {
+                                    if (checktransmissiontypeConvenient(filter, null, ebayitem, null)) {
+                                        if (checkfuelConvenient(filter, null, ebayitem, null)) {
+                                            if (checkstatusConvenient(filter, null, ebayitem, null)) {
+                                                if (checkcolorConvenient(filter, null, ebayitem, null)) {
+                                                    if (checkaircondConvenient(filter, null, ebayitem, null)) {
+                                                        if (checkcemissionclassConvenient(filter, null, ebayitem, null)) {
+                                                            if (checkcemissionstickerConvenient(filter, null, ebayitem, null)) {
+                                                                if (checkgeneralinspectionConvenient(filter, null, ebayitem, null)) {
+                                                                    if (checkdoorsConvenient(filter, null, ebayitem, null)) {
+                                                                        if (checkpreviousownerConvenient(filter, null, ebayitem, null)) {
+                                                                            if (checkinteriormaterialConvenient(filter, null, ebayitem, null)) {
+                                                                                if (checkinteriorcolorConvenient(filter, null, ebayitem, null)) {
+                                                                                    if (checkdamageConvenient(filter, null, ebayitem, null)) {
+                                                                                        if (checkvendorConvenient(filter, null, ebayitem, null)) {
+                                                                                            if (checkexchangeConvenient(filter, null, ebayitem, null)) {
+                                                                                                if (checkregulateConvenient(filter, null, ebayitem, null)) {
+                                                                                                    if (checkadsConvenient(filter, null, ebayitem, null)) {
+                                                                                                        if (checkpriceConvenient(filter, null, ebayitem, null)) {
+                                                                                                            if (checkFirstRegistrationConvenient(filter, null, ebayitem, null)) {
+                                                                                                                if (checkMealageConvenient(filter, null, ebayitem, null)) {
+                                                                                                                    if (checkPerformanceConvenient(filter, null, ebayitem, null)) {
+                                                                                                                        if (checkSeatsConvenient(filter, null, ebayitem, null)) {
+                                                                                                                            if (checkCubicCapacityConvenient(filter, null, ebayitem, null)) {
+                                                                                                                                if (checkEquipments(filter, null, ebayitem, null)) {
+                                                                                                                                    if (checkmetalicConvenient(filter, null, ebayitem, null)) {
                                                                                                                                         status = true;
                                                                                                                                     }
                                                                                                                                 }
@@ -208,48 +208,48 @@ namespace GalmeTo.Forms.login {
                 // Same make lookup and "all makes" fallback as for the first source.
                 if (AssistantClass.DicFilterSubList.ContainsKey(autoscoutitem.ad.make.ToLower()) || AssistantClass.DicFilterSubList.ContainsKey("all makes")) {
                     if (AssistantClass.DicFilterSubList.ContainsKey(autoscoutitem.ad.make.ToLower())) {
-                        lbfilter = AssistantClass.DicFilterSubList[autoscoutitem.ad.make.ToLower()];
-                        if (lbfilter.Count == 0 && AssistantClass.DicFilterSubList.ContainsKey("all makes")) {
-                            lbfilter = AssistantClass.DicFilterSubList["all makes"];
+                        filters = AssistantClass.DicFilterSubList[autoscoutitem.ad.make.ToLower()];
+                        if (filters.Count == 0 && AssistantClass.DicFilterSubList.ContainsKey("all makes")) {
+                            filters = AssistantClass.DicFilterSubList["all makes"];
                         }
                     } else {
                         if (AssistantClass.DicFilterSubList.ContainsKey("all makes")) {
-                            lbfilter = AssistantClass.DicFilterSubList["all makes"];
+                            filters = AssistantClass.DicFilterSubList["all makes"];
                         }
                     }
 
-                    if (lbfilter.Count > 0) {
-                        foreach (var lbitem in lbfilter) {
+                    if (filters.Count > 0) {
+                        foreach (var filter in filters) {
 
                             // Same chain again, with the listing passed in the third slot. Like
                             // the second source, it has no vehicle class check.
-                            if (checkmodelConvenient(lbitem, null, null, autoscoutitem)) {
-                                if (checkcategoryConvenient(lbitem, null, null, autoscoutitem)) {
-                                    if (checktransmissiontypeConvenient(lbitem, null, null, autoscoutitem)) {
-                                        if (checkfuelConvenient(lbitem, null, null, autoscoutitem)) {
-                                            if (checkstatusConvenient(lbitem, null, null, autoscoutitem)) {
-                                                if (checkcolorConvenient(lbitem, null, null, autoscoutitem)) {
-                                                    if (checkaircondConvenient(lbitem, null, null, autoscoutitem)) {
-                                                        if (checkcemissionclassConvenient(lbitem, null, null, autoscoutitem)) {
-                                                            if (checkcemissionstickerConvenient(lbitem, null, null, autoscoutitem)) {
-                                                                if (checkgeneralinspectionConvenient(lbitem, null,null, autoscoutitem)) {
-                                                                    if (checkdoorsConvenient(lbitem, null, null, autoscoutitem)) {
-                                                                        if (checkpreviousownerConvenient(lbitem, null, null, autoscoutitem)) {
-                                                                            if (checkinteriormaterialConvenient(lbitem, null, null, autoscoutitem)) {
-                                                                                if (checkinteriorcolorConvenient(lbitem, null, null, autoscoutitem)) {
-                                                                                    if (checkdamageConvenient(lbitem, null, null, autoscoutitem)) {
-                                                                                        if (checkvendorConvenient(lbitem, null, null, autoscoutitem)) {
-                                                                                            if (checkexchangeConvenient(lbitem, null, null, autoscoutitem)) {
-                                                                                                if (checkregulateConvenient(lbitem, null, null, autoscoutitem)) {
-                                                                                                    if (checkadsConvenient(lbitem,  null, null , autoscoutitem)) {
-                                                                                                        if (checkpriceConvenient(lbitem, null, null, autoscoutitem)) {
-                                                                                                            if (checkFirstRegistrationConvenient(lbitem, null, null, autoscoutitem)) {
-                                                                                                                if (checkMealageConvenient(lbitem, null, null, autoscoutitem)) {
-                                                                                                                    if (checkPerformanceConvenient(lbitem, null, null, autoscoutitem)) {
-                                                                                                                        if (checkSeatsConvenient(lbitem, null, null, autoscoutitem)) {
-                                                                                                                            if (checkCubicCapacityConvenient(lbitem, null, null, autoscoutitem)) {
-                                                                                                                                if (checkEquipments(lbitem, null, null, autoscoutitem)) {
-                                                                                                                                    if (checkmetalicConvenient(lbitem, null, null, autoscoutitem)) {
+                            if (checkmodelConvenient(filter, null, null, autoscoutitem)) {
+                                if (checkcategoryConvenient(filter, null, null, autoscoutitem)) {
+                                    if (checktransmissiontypeConvenient(filter, null, null, autoscoutitem)) {
+                                        if (checkfuelConvenient(filter, null, null, autoscoutitem)) {
+                                            if (checkstatusConvenient(filter, null, null, autoscoutitem)) {
+                                                if (checkcolorConvenient(filter, null, null, autoscoutitem)) {
+                                                    if (checkaircondConvenient(filter, null, null, autoscoutitem)) {
+                                                        if (checkcemissionclassConvenient(filter, null, null, autoscoutitem)) {
+                                                            if (checkcemissionstickerConvenient(filter, null, null, autoscoutitem)) {
+                                                                if (checkgeneralinspectionConvenient(filter, null,null, autoscoutitem)) {
+                                                                    if (checkdoorsConvenient(filter, null, null, autoscoutitem)) {
+                                                                        if (checkpreviousownerConvenient(filter, null, null, autoscoutitem)) {
+                                                                            if (checkinteriormaterialConvenient(filter, null, null, autoscoutitem)) {
+                                                                                if (checkinteriorcolorConvenient(filter, null, null, autoscoutitem)) {
+                                                                                    if (checkdamageConvenient(filter, null, null, autoscoutitem)) {
+                                                                                        if (checkvendorConvenient(filter, null, null, autoscoutitem)) {
+                                                                                            if (checkexchangeConvenient(filter, null, null, autoscoutitem)) {
+                                                                                                if (checkregulateConvenient(filter, null, null, autoscoutitem)) {
+                                                                                                    if (checkadsConvenient(filter,  null, null , autoscoutitem)) {
+                                                                                                        if (checkpriceConvenient(filter, null, null, autoscoutitem)) {
+                                                                                                            if (checkFirstRegistrationConvenient(filter, null, null, autoscoutitem)) {
+                                                                                                                if (checkMealageConvenient(filter, null, null, autoscoutitem)) {
+                                                                                                                    if (checkPerformanceConvenient(filter, null, null, autoscoutitem)) {
+                                                                                                                        if (checkSeatsConvenient(filter, null, null, autoscoutitem)) {
+                                                                                                                            if (checkCubicCapacityConvenient(filter, null, null, autoscoutitem)) {
+                                                                                                                                if (checkEquipments(filter, null, null, autoscoutitem)) {
+                                                                                                                                    if (checkmetalicConvenient(filter, null, null, autoscoutitem)) {
                                                                                                                                         status = true;
                                                                                                                                     }
                                                                                                                                 }
@@ -723,9 +723,9 @@ namespace GalmeTo.Forms.login {
                 // Takes the first number in the text and strips "," thousands separators, so
                 // "1,598 ccm" gives 1598. This value is parsed even when the filter sets no engine
                 // size bounds.
-                string pontos = Regex.Match(autoscoutitem.ad.cubicCapacity, @"[0-9]+\.?[0-9,]*").Value;
-                pontos = pontos.Replace(",", "");
-                model = int.Parse(pontos);
+                string digits = Regex.Match(autoscoutitem.ad.cubicCapacity, @"[0-9]+\.?[0-9,]*").Value;
+                digits = digits.Replace(",", "");
+                model = int.Parse(digits);
             }
 
             if (itemfilter.Cubicfrom.ToString() == string.Empty && itemfilter.Cubicto.ToString() == string.Empty) {

@@ -200,8 +200,8 @@ namespace Valtatro.Forms.Filter
         /// </summary>
         private void CreateFilterForm_Load(object sender, EventArgs e)
         {
-            Deserialize mg = new Deserialize();
-            AssistantClass.FilterObj = mg.ReturnFilter();
+            Deserialize deserialize = new Deserialize();
+            AssistantClass.FilterObj = deserialize.ReturnFilter();
             PrepareControls();
             FillControls();
             // A non-null filterResult is what switches the dialog into edit mode. Only the

@@ -843,9 +843,9 @@ namespace Valtatro.Forms.UserControls
         }
         /// <summary>
         /// Searches both the 64-bit and 32-bit uninstall registry views for a DisplayName
-        /// containing c_name. The match is case-sensitive and returns at the first hit.
+        /// containing programName. The match is case-sensitive and returns at the first hit.
         /// </summary>
-        public static bool checkInstalled(string c_name)
+        public static bool checkInstalled(string programName)
         {
             string displayName;
             string registry_key = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall";
@@ -856,7 +856,7 @@ namespace Valtatro.Forms.UserControls
                     foreach (RegistryKey subkey in key.GetSubKeyNames().Select(keyName => key.OpenSubKey(keyName)))
                     {
                         displayName = subkey.GetValue("DisplayName") as string;
-                        if (displayName != null && displayName.Contains(c_name))
+                        if (displayName != null && displayName.Contains(programName))
                         {
                             return true;
                         }
@@ -873,7 +873,7 @@ namespace Valtatro.Forms.UserControls
                     foreach (RegistryKey subkey in key.GetSubKeyNames().Select(keyName => key.OpenSubKey(keyName)))
                     {
                         displayName = subkey.GetValue("DisplayName") as string;
-                        if (displayName != null && displayName.Contains(c_name))
+                        if (displayName != null && displayName.Contains(programName))
                         {
                             return true;
                         }
